@@ -832,6 +832,7 @@ public sealed partial class Node : pb::IMessage<Node>
   private object node_;
   private NodeOneofCase nodeCase_;
 
+  private static readonly pb::MessageParser<Node> _parser = new pb::MessageParser<Node>(() => new Node());
   private pb::UnknownFieldSet _unknownFields;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -852,6 +853,4673 @@ public sealed partial class Node : pb::IMessage<Node>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public Node() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public Node Clone() {
+    return new Node(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Alias Alias {
+    get { return nodeCase_ == NodeOneofCase.Alias ? (global::PgSqlParser.Alias) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Alias;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeVar RangeVar {
+    get { return nodeCase_ == NodeOneofCase.RangeVar ? (global::PgSqlParser.RangeVar) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeVar;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TableFunc TableFunc {
+    get { return nodeCase_ == NodeOneofCase.TableFunc ? (global::PgSqlParser.TableFunc) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TableFunc;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.IntoClause IntoClause {
+    get { return nodeCase_ == NodeOneofCase.IntoClause ? (global::PgSqlParser.IntoClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.IntoClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Var Var {
+    get { return nodeCase_ == NodeOneofCase.Var ? (global::PgSqlParser.Var) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Var;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Param Param {
+    get { return nodeCase_ == NodeOneofCase.Param ? (global::PgSqlParser.Param) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Param;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Aggref Aggref {
+    get { return nodeCase_ == NodeOneofCase.Aggref ? (global::PgSqlParser.Aggref) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Aggref;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.GroupingFunc GroupingFunc {
+    get { return nodeCase_ == NodeOneofCase.GroupingFunc ? (global::PgSqlParser.GroupingFunc) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.GroupingFunc;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WindowFunc WindowFunc {
+    get { return nodeCase_ == NodeOneofCase.WindowFunc ? (global::PgSqlParser.WindowFunc) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WindowFunc;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WindowFuncRunCondition WindowFuncRunCondition {
+    get { return nodeCase_ == NodeOneofCase.WindowFuncRunCondition ? (global::PgSqlParser.WindowFuncRunCondition) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WindowFuncRunCondition;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MergeSupportFunc MergeSupportFunc {
+    get { return nodeCase_ == NodeOneofCase.MergeSupportFunc ? (global::PgSqlParser.MergeSupportFunc) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MergeSupportFunc;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SubscriptingRef SubscriptingRef {
+    get { return nodeCase_ == NodeOneofCase.SubscriptingRef ? (global::PgSqlParser.SubscriptingRef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SubscriptingRef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FuncExpr FuncExpr {
+    get { return nodeCase_ == NodeOneofCase.FuncExpr ? (global::PgSqlParser.FuncExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FuncExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.NamedArgExpr NamedArgExpr {
+    get { return nodeCase_ == NodeOneofCase.NamedArgExpr ? (global::PgSqlParser.NamedArgExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.NamedArgExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.OpExpr OpExpr {
+    get { return nodeCase_ == NodeOneofCase.OpExpr ? (global::PgSqlParser.OpExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.OpExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DistinctExpr DistinctExpr {
+    get { return nodeCase_ == NodeOneofCase.DistinctExpr ? (global::PgSqlParser.DistinctExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DistinctExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.NullIfExpr NullIfExpr {
+    get { return nodeCase_ == NodeOneofCase.NullIfExpr ? (global::PgSqlParser.NullIfExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.NullIfExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ScalarArrayOpExpr ScalarArrayOpExpr {
+    get { return nodeCase_ == NodeOneofCase.ScalarArrayOpExpr ? (global::PgSqlParser.ScalarArrayOpExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ScalarArrayOpExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.BoolExpr BoolExpr {
+    get { return nodeCase_ == NodeOneofCase.BoolExpr ? (global::PgSqlParser.BoolExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.BoolExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SubLink SubLink {
+    get { return nodeCase_ == NodeOneofCase.SubLink ? (global::PgSqlParser.SubLink) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SubLink;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SubPlan SubPlan {
+    get { return nodeCase_ == NodeOneofCase.SubPlan ? (global::PgSqlParser.SubPlan) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SubPlan;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlternativeSubPlan AlternativeSubPlan {
+    get { return nodeCase_ == NodeOneofCase.AlternativeSubPlan ? (global::PgSqlParser.AlternativeSubPlan) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlternativeSubPlan;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FieldSelect FieldSelect {
+    get { return nodeCase_ == NodeOneofCase.FieldSelect ? (global::PgSqlParser.FieldSelect) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FieldSelect;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FieldStore FieldStore {
+    get { return nodeCase_ == NodeOneofCase.FieldStore ? (global::PgSqlParser.FieldStore) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FieldStore;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RelabelType RelabelType {
+    get { return nodeCase_ == NodeOneofCase.RelabelType ? (global::PgSqlParser.RelabelType) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RelabelType;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CoerceViaIO CoerceViaIo {
+    get { return nodeCase_ == NodeOneofCase.CoerceViaIo ? (global::PgSqlParser.CoerceViaIO) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CoerceViaIo;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ArrayCoerceExpr ArrayCoerceExpr {
+    get { return nodeCase_ == NodeOneofCase.ArrayCoerceExpr ? (global::PgSqlParser.ArrayCoerceExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ArrayCoerceExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ConvertRowtypeExpr ConvertRowtypeExpr {
+    get { return nodeCase_ == NodeOneofCase.ConvertRowtypeExpr ? (global::PgSqlParser.ConvertRowtypeExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ConvertRowtypeExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CollateExpr CollateExpr {
+    get { return nodeCase_ == NodeOneofCase.CollateExpr ? (global::PgSqlParser.CollateExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CollateExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CaseExpr CaseExpr {
+    get { return nodeCase_ == NodeOneofCase.CaseExpr ? (global::PgSqlParser.CaseExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CaseExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CaseWhen CaseWhen {
+    get { return nodeCase_ == NodeOneofCase.CaseWhen ? (global::PgSqlParser.CaseWhen) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CaseWhen;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CaseTestExpr CaseTestExpr {
+    get { return nodeCase_ == NodeOneofCase.CaseTestExpr ? (global::PgSqlParser.CaseTestExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CaseTestExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ArrayExpr ArrayExpr {
+    get { return nodeCase_ == NodeOneofCase.ArrayExpr ? (global::PgSqlParser.ArrayExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ArrayExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RowExpr RowExpr {
+    get { return nodeCase_ == NodeOneofCase.RowExpr ? (global::PgSqlParser.RowExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RowExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RowCompareExpr RowCompareExpr {
+    get { return nodeCase_ == NodeOneofCase.RowCompareExpr ? (global::PgSqlParser.RowCompareExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RowCompareExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CoalesceExpr CoalesceExpr {
+    get { return nodeCase_ == NodeOneofCase.CoalesceExpr ? (global::PgSqlParser.CoalesceExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CoalesceExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MinMaxExpr MinMaxExpr {
+    get { return nodeCase_ == NodeOneofCase.MinMaxExpr ? (global::PgSqlParser.MinMaxExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MinMaxExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SQLValueFunction SqlvalueFunction {
+    get { return nodeCase_ == NodeOneofCase.SqlvalueFunction ? (global::PgSqlParser.SQLValueFunction) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SqlvalueFunction;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.XmlExpr XmlExpr {
+    get { return nodeCase_ == NodeOneofCase.XmlExpr ? (global::PgSqlParser.XmlExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.XmlExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonFormat JsonFormat {
+    get { return nodeCase_ == NodeOneofCase.JsonFormat ? (global::PgSqlParser.JsonFormat) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonFormat;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonReturning JsonReturning {
+    get { return nodeCase_ == NodeOneofCase.JsonReturning ? (global::PgSqlParser.JsonReturning) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonReturning;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonValueExpr JsonValueExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonValueExpr ? (global::PgSqlParser.JsonValueExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonValueExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonConstructorExpr JsonConstructorExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonConstructorExpr ? (global::PgSqlParser.JsonConstructorExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonConstructorExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonIsPredicate JsonIsPredicate {
+    get { return nodeCase_ == NodeOneofCase.JsonIsPredicate ? (global::PgSqlParser.JsonIsPredicate) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonIsPredicate;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonBehavior JsonBehavior {
+    get { return nodeCase_ == NodeOneofCase.JsonBehavior ? (global::PgSqlParser.JsonBehavior) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonBehavior;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonExpr JsonExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonExpr ? (global::PgSqlParser.JsonExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTablePath JsonTablePath {
+    get { return nodeCase_ == NodeOneofCase.JsonTablePath ? (global::PgSqlParser.JsonTablePath) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTablePath;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTablePathScan JsonTablePathScan {
+    get { return nodeCase_ == NodeOneofCase.JsonTablePathScan ? (global::PgSqlParser.JsonTablePathScan) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTablePathScan;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTableSiblingJoin JsonTableSiblingJoin {
+    get { return nodeCase_ == NodeOneofCase.JsonTableSiblingJoin ? (global::PgSqlParser.JsonTableSiblingJoin) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTableSiblingJoin;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.NullTest NullTest {
+    get { return nodeCase_ == NodeOneofCase.NullTest ? (global::PgSqlParser.NullTest) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.NullTest;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.BooleanTest BooleanTest {
+    get { return nodeCase_ == NodeOneofCase.BooleanTest ? (global::PgSqlParser.BooleanTest) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.BooleanTest;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MergeAction MergeAction {
+    get { return nodeCase_ == NodeOneofCase.MergeAction ? (global::PgSqlParser.MergeAction) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MergeAction;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CoerceToDomain CoerceToDomain {
+    get { return nodeCase_ == NodeOneofCase.CoerceToDomain ? (global::PgSqlParser.CoerceToDomain) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CoerceToDomain;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CoerceToDomainValue CoerceToDomainValue {
+    get { return nodeCase_ == NodeOneofCase.CoerceToDomainValue ? (global::PgSqlParser.CoerceToDomainValue) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CoerceToDomainValue;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SetToDefault SetToDefault {
+    get { return nodeCase_ == NodeOneofCase.SetToDefault ? (global::PgSqlParser.SetToDefault) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SetToDefault;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CurrentOfExpr CurrentOfExpr {
+    get { return nodeCase_ == NodeOneofCase.CurrentOfExpr ? (global::PgSqlParser.CurrentOfExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CurrentOfExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.NextValueExpr NextValueExpr {
+    get { return nodeCase_ == NodeOneofCase.NextValueExpr ? (global::PgSqlParser.NextValueExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.NextValueExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.InferenceElem InferenceElem {
+    get { return nodeCase_ == NodeOneofCase.InferenceElem ? (global::PgSqlParser.InferenceElem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.InferenceElem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReturningExpr ReturningExpr {
+    get { return nodeCase_ == NodeOneofCase.ReturningExpr ? (global::PgSqlParser.ReturningExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReturningExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TargetEntry TargetEntry {
+    get { return nodeCase_ == NodeOneofCase.TargetEntry ? (global::PgSqlParser.TargetEntry) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TargetEntry;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTblRef RangeTblRef {
+    get { return nodeCase_ == NodeOneofCase.RangeTblRef ? (global::PgSqlParser.RangeTblRef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTblRef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JoinExpr JoinExpr {
+    get { return nodeCase_ == NodeOneofCase.JoinExpr ? (global::PgSqlParser.JoinExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JoinExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FromExpr FromExpr {
+    get { return nodeCase_ == NodeOneofCase.FromExpr ? (global::PgSqlParser.FromExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FromExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.OnConflictExpr OnConflictExpr {
+    get { return nodeCase_ == NodeOneofCase.OnConflictExpr ? (global::PgSqlParser.OnConflictExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.OnConflictExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Query Query {
+    get { return nodeCase_ == NodeOneofCase.Query ? (global::PgSqlParser.Query) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Query;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TypeName TypeName {
+    get { return nodeCase_ == NodeOneofCase.TypeName ? (global::PgSqlParser.TypeName) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TypeName;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ColumnRef ColumnRef {
+    get { return nodeCase_ == NodeOneofCase.ColumnRef ? (global::PgSqlParser.ColumnRef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ColumnRef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ParamRef ParamRef {
+    get { return nodeCase_ == NodeOneofCase.ParamRef ? (global::PgSqlParser.ParamRef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ParamRef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_Expr AExpr {
+    get { return nodeCase_ == NodeOneofCase.AExpr ? (global::PgSqlParser.A_Expr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TypeCast TypeCast {
+    get { return nodeCase_ == NodeOneofCase.TypeCast ? (global::PgSqlParser.TypeCast) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TypeCast;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CollateClause CollateClause {
+    get { return nodeCase_ == NodeOneofCase.CollateClause ? (global::PgSqlParser.CollateClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CollateClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RoleSpec RoleSpec {
+    get { return nodeCase_ == NodeOneofCase.RoleSpec ? (global::PgSqlParser.RoleSpec) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RoleSpec;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FuncCall FuncCall {
+    get { return nodeCase_ == NodeOneofCase.FuncCall ? (global::PgSqlParser.FuncCall) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FuncCall;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_Star AStar {
+    get { return nodeCase_ == NodeOneofCase.AStar ? (global::PgSqlParser.A_Star) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AStar;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_Indices AIndices {
+    get { return nodeCase_ == NodeOneofCase.AIndices ? (global::PgSqlParser.A_Indices) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AIndices;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_Indirection AIndirection {
+    get { return nodeCase_ == NodeOneofCase.AIndirection ? (global::PgSqlParser.A_Indirection) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AIndirection;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_ArrayExpr AArrayExpr {
+    get { return nodeCase_ == NodeOneofCase.AArrayExpr ? (global::PgSqlParser.A_ArrayExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AArrayExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ResTarget ResTarget {
+    get { return nodeCase_ == NodeOneofCase.ResTarget ? (global::PgSqlParser.ResTarget) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ResTarget;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MultiAssignRef MultiAssignRef {
+    get { return nodeCase_ == NodeOneofCase.MultiAssignRef ? (global::PgSqlParser.MultiAssignRef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MultiAssignRef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SortBy SortBy {
+    get { return nodeCase_ == NodeOneofCase.SortBy ? (global::PgSqlParser.SortBy) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SortBy;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WindowDef WindowDef {
+    get { return nodeCase_ == NodeOneofCase.WindowDef ? (global::PgSqlParser.WindowDef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WindowDef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeSubselect RangeSubselect {
+    get { return nodeCase_ == NodeOneofCase.RangeSubselect ? (global::PgSqlParser.RangeSubselect) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeSubselect;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeFunction RangeFunction {
+    get { return nodeCase_ == NodeOneofCase.RangeFunction ? (global::PgSqlParser.RangeFunction) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeFunction;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTableFunc RangeTableFunc {
+    get { return nodeCase_ == NodeOneofCase.RangeTableFunc ? (global::PgSqlParser.RangeTableFunc) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTableFunc;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTableFuncCol RangeTableFuncCol {
+    get { return nodeCase_ == NodeOneofCase.RangeTableFuncCol ? (global::PgSqlParser.RangeTableFuncCol) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTableFuncCol;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTableSample RangeTableSample {
+    get { return nodeCase_ == NodeOneofCase.RangeTableSample ? (global::PgSqlParser.RangeTableSample) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTableSample;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ColumnDef ColumnDef {
+    get { return nodeCase_ == NodeOneofCase.ColumnDef ? (global::PgSqlParser.ColumnDef) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ColumnDef;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TableLikeClause TableLikeClause {
+    get { return nodeCase_ == NodeOneofCase.TableLikeClause ? (global::PgSqlParser.TableLikeClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TableLikeClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.IndexElem IndexElem {
+    get { return nodeCase_ == NodeOneofCase.IndexElem ? (global::PgSqlParser.IndexElem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.IndexElem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DefElem DefElem {
+    get { return nodeCase_ == NodeOneofCase.DefElem ? (global::PgSqlParser.DefElem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DefElem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.LockingClause LockingClause {
+    get { return nodeCase_ == NodeOneofCase.LockingClause ? (global::PgSqlParser.LockingClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.LockingClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.XmlSerialize XmlSerialize {
+    get { return nodeCase_ == NodeOneofCase.XmlSerialize ? (global::PgSqlParser.XmlSerialize) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.XmlSerialize;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PartitionElem PartitionElem {
+    get { return nodeCase_ == NodeOneofCase.PartitionElem ? (global::PgSqlParser.PartitionElem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PartitionElem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PartitionSpec PartitionSpec {
+    get { return nodeCase_ == NodeOneofCase.PartitionSpec ? (global::PgSqlParser.PartitionSpec) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PartitionSpec;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PartitionBoundSpec PartitionBoundSpec {
+    get { return nodeCase_ == NodeOneofCase.PartitionBoundSpec ? (global::PgSqlParser.PartitionBoundSpec) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PartitionBoundSpec;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PartitionRangeDatum PartitionRangeDatum {
+    get { return nodeCase_ == NodeOneofCase.PartitionRangeDatum ? (global::PgSqlParser.PartitionRangeDatum) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PartitionRangeDatum;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PartitionCmd PartitionCmd {
+    get { return nodeCase_ == NodeOneofCase.PartitionCmd ? (global::PgSqlParser.PartitionCmd) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PartitionCmd;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTblEntry RangeTblEntry {
+    get { return nodeCase_ == NodeOneofCase.RangeTblEntry ? (global::PgSqlParser.RangeTblEntry) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTblEntry;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RTEPermissionInfo RtepermissionInfo {
+    get { return nodeCase_ == NodeOneofCase.RtepermissionInfo ? (global::PgSqlParser.RTEPermissionInfo) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RtepermissionInfo;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RangeTblFunction RangeTblFunction {
+    get { return nodeCase_ == NodeOneofCase.RangeTblFunction ? (global::PgSqlParser.RangeTblFunction) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RangeTblFunction;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TableSampleClause TableSampleClause {
+    get { return nodeCase_ == NodeOneofCase.TableSampleClause ? (global::PgSqlParser.TableSampleClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TableSampleClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WithCheckOption WithCheckOption {
+    get { return nodeCase_ == NodeOneofCase.WithCheckOption ? (global::PgSqlParser.WithCheckOption) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WithCheckOption;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SortGroupClause SortGroupClause {
+    get { return nodeCase_ == NodeOneofCase.SortGroupClause ? (global::PgSqlParser.SortGroupClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SortGroupClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.GroupingSet GroupingSet {
+    get { return nodeCase_ == NodeOneofCase.GroupingSet ? (global::PgSqlParser.GroupingSet) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.GroupingSet;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WindowClause WindowClause {
+    get { return nodeCase_ == NodeOneofCase.WindowClause ? (global::PgSqlParser.WindowClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WindowClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RowMarkClause RowMarkClause {
+    get { return nodeCase_ == NodeOneofCase.RowMarkClause ? (global::PgSqlParser.RowMarkClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RowMarkClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.WithClause WithClause {
+    get { return nodeCase_ == NodeOneofCase.WithClause ? (global::PgSqlParser.WithClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.WithClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.InferClause InferClause {
+    get { return nodeCase_ == NodeOneofCase.InferClause ? (global::PgSqlParser.InferClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.InferClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.OnConflictClause OnConflictClause {
+    get { return nodeCase_ == NodeOneofCase.OnConflictClause ? (global::PgSqlParser.OnConflictClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.OnConflictClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CTESearchClause CtesearchClause {
+    get { return nodeCase_ == NodeOneofCase.CtesearchClause ? (global::PgSqlParser.CTESearchClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CtesearchClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CTECycleClause CtecycleClause {
+    get { return nodeCase_ == NodeOneofCase.CtecycleClause ? (global::PgSqlParser.CTECycleClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CtecycleClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CommonTableExpr CommonTableExpr {
+    get { return nodeCase_ == NodeOneofCase.CommonTableExpr ? (global::PgSqlParser.CommonTableExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CommonTableExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MergeWhenClause MergeWhenClause {
+    get { return nodeCase_ == NodeOneofCase.MergeWhenClause ? (global::PgSqlParser.MergeWhenClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MergeWhenClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReturningOption ReturningOption {
+    get { return nodeCase_ == NodeOneofCase.ReturningOption ? (global::PgSqlParser.ReturningOption) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReturningOption;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReturningClause ReturningClause {
+    get { return nodeCase_ == NodeOneofCase.ReturningClause ? (global::PgSqlParser.ReturningClause) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReturningClause;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TriggerTransition TriggerTransition {
+    get { return nodeCase_ == NodeOneofCase.TriggerTransition ? (global::PgSqlParser.TriggerTransition) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TriggerTransition;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonOutput JsonOutput {
+    get { return nodeCase_ == NodeOneofCase.JsonOutput ? (global::PgSqlParser.JsonOutput) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonOutput;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonArgument JsonArgument {
+    get { return nodeCase_ == NodeOneofCase.JsonArgument ? (global::PgSqlParser.JsonArgument) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonArgument;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonFuncExpr JsonFuncExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonFuncExpr ? (global::PgSqlParser.JsonFuncExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonFuncExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTablePathSpec JsonTablePathSpec {
+    get { return nodeCase_ == NodeOneofCase.JsonTablePathSpec ? (global::PgSqlParser.JsonTablePathSpec) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTablePathSpec;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTable JsonTable {
+    get { return nodeCase_ == NodeOneofCase.JsonTable ? (global::PgSqlParser.JsonTable) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTable;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonTableColumn JsonTableColumn {
+    get { return nodeCase_ == NodeOneofCase.JsonTableColumn ? (global::PgSqlParser.JsonTableColumn) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonTableColumn;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonKeyValue JsonKeyValue {
+    get { return nodeCase_ == NodeOneofCase.JsonKeyValue ? (global::PgSqlParser.JsonKeyValue) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonKeyValue;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonParseExpr JsonParseExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonParseExpr ? (global::PgSqlParser.JsonParseExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonParseExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonScalarExpr JsonScalarExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonScalarExpr ? (global::PgSqlParser.JsonScalarExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonScalarExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonSerializeExpr JsonSerializeExpr {
+    get { return nodeCase_ == NodeOneofCase.JsonSerializeExpr ? (global::PgSqlParser.JsonSerializeExpr) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonSerializeExpr;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonObjectConstructor JsonObjectConstructor {
+    get { return nodeCase_ == NodeOneofCase.JsonObjectConstructor ? (global::PgSqlParser.JsonObjectConstructor) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonObjectConstructor;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonArrayConstructor JsonArrayConstructor {
+    get { return nodeCase_ == NodeOneofCase.JsonArrayConstructor ? (global::PgSqlParser.JsonArrayConstructor) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonArrayConstructor;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonArrayQueryConstructor JsonArrayQueryConstructor {
+    get { return nodeCase_ == NodeOneofCase.JsonArrayQueryConstructor ? (global::PgSqlParser.JsonArrayQueryConstructor) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonArrayQueryConstructor;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonAggConstructor JsonAggConstructor {
+    get { return nodeCase_ == NodeOneofCase.JsonAggConstructor ? (global::PgSqlParser.JsonAggConstructor) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonAggConstructor;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonObjectAgg JsonObjectAgg {
+    get { return nodeCase_ == NodeOneofCase.JsonObjectAgg ? (global::PgSqlParser.JsonObjectAgg) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonObjectAgg;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.JsonArrayAgg JsonArrayAgg {
+    get { return nodeCase_ == NodeOneofCase.JsonArrayAgg ? (global::PgSqlParser.JsonArrayAgg) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.JsonArrayAgg;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RawStmt RawStmt {
+    get { return nodeCase_ == NodeOneofCase.RawStmt ? (global::PgSqlParser.RawStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RawStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.InsertStmt InsertStmt {
+    get { return nodeCase_ == NodeOneofCase.InsertStmt ? (global::PgSqlParser.InsertStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.InsertStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DeleteStmt DeleteStmt {
+    get { return nodeCase_ == NodeOneofCase.DeleteStmt ? (global::PgSqlParser.DeleteStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DeleteStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.UpdateStmt UpdateStmt {
+    get { return nodeCase_ == NodeOneofCase.UpdateStmt ? (global::PgSqlParser.UpdateStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.UpdateStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.MergeStmt MergeStmt {
+    get { return nodeCase_ == NodeOneofCase.MergeStmt ? (global::PgSqlParser.MergeStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.MergeStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SelectStmt SelectStmt {
+    get { return nodeCase_ == NodeOneofCase.SelectStmt ? (global::PgSqlParser.SelectStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SelectStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SetOperationStmt SetOperationStmt {
+    get { return nodeCase_ == NodeOneofCase.SetOperationStmt ? (global::PgSqlParser.SetOperationStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SetOperationStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReturnStmt ReturnStmt {
+    get { return nodeCase_ == NodeOneofCase.ReturnStmt ? (global::PgSqlParser.ReturnStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReturnStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PLAssignStmt PlassignStmt {
+    get { return nodeCase_ == NodeOneofCase.PlassignStmt ? (global::PgSqlParser.PLAssignStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PlassignStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateSchemaStmt CreateSchemaStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateSchemaStmt ? (global::PgSqlParser.CreateSchemaStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateSchemaStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTableStmt AlterTableStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTableStmt ? (global::PgSqlParser.AlterTableStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTableStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTableCmd AlterTableCmd {
+    get { return nodeCase_ == NodeOneofCase.AlterTableCmd ? (global::PgSqlParser.AlterTableCmd) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTableCmd;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ATAlterConstraint AtalterConstraint {
+    get { return nodeCase_ == NodeOneofCase.AtalterConstraint ? (global::PgSqlParser.ATAlterConstraint) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AtalterConstraint;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReplicaIdentityStmt ReplicaIdentityStmt {
+    get { return nodeCase_ == NodeOneofCase.ReplicaIdentityStmt ? (global::PgSqlParser.ReplicaIdentityStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReplicaIdentityStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterCollationStmt AlterCollationStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterCollationStmt ? (global::PgSqlParser.AlterCollationStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterCollationStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterDomainStmt AlterDomainStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterDomainStmt ? (global::PgSqlParser.AlterDomainStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterDomainStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.GrantStmt GrantStmt {
+    get { return nodeCase_ == NodeOneofCase.GrantStmt ? (global::PgSqlParser.GrantStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.GrantStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ObjectWithArgs ObjectWithArgs {
+    get { return nodeCase_ == NodeOneofCase.ObjectWithArgs ? (global::PgSqlParser.ObjectWithArgs) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ObjectWithArgs;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AccessPriv AccessPriv {
+    get { return nodeCase_ == NodeOneofCase.AccessPriv ? (global::PgSqlParser.AccessPriv) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AccessPriv;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.GrantRoleStmt GrantRoleStmt {
+    get { return nodeCase_ == NodeOneofCase.GrantRoleStmt ? (global::PgSqlParser.GrantRoleStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.GrantRoleStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterDefaultPrivilegesStmt AlterDefaultPrivilegesStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterDefaultPrivilegesStmt ? (global::PgSqlParser.AlterDefaultPrivilegesStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterDefaultPrivilegesStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CopyStmt CopyStmt {
+    get { return nodeCase_ == NodeOneofCase.CopyStmt ? (global::PgSqlParser.CopyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CopyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.VariableSetStmt VariableSetStmt {
+    get { return nodeCase_ == NodeOneofCase.VariableSetStmt ? (global::PgSqlParser.VariableSetStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.VariableSetStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.VariableShowStmt VariableShowStmt {
+    get { return nodeCase_ == NodeOneofCase.VariableShowStmt ? (global::PgSqlParser.VariableShowStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.VariableShowStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateStmt CreateStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateStmt ? (global::PgSqlParser.CreateStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Constraint Constraint {
+    get { return nodeCase_ == NodeOneofCase.Constraint ? (global::PgSqlParser.Constraint) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Constraint;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateTableSpaceStmt CreateTableSpaceStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateTableSpaceStmt ? (global::PgSqlParser.CreateTableSpaceStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateTableSpaceStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropTableSpaceStmt DropTableSpaceStmt {
+    get { return nodeCase_ == NodeOneofCase.DropTableSpaceStmt ? (global::PgSqlParser.DropTableSpaceStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropTableSpaceStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTableSpaceOptionsStmt AlterTableSpaceOptionsStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTableSpaceOptionsStmt ? (global::PgSqlParser.AlterTableSpaceOptionsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTableSpaceOptionsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTableMoveAllStmt AlterTableMoveAllStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTableMoveAllStmt ? (global::PgSqlParser.AlterTableMoveAllStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTableMoveAllStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateExtensionStmt CreateExtensionStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateExtensionStmt ? (global::PgSqlParser.CreateExtensionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateExtensionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterExtensionStmt AlterExtensionStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterExtensionStmt ? (global::PgSqlParser.AlterExtensionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterExtensionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterExtensionContentsStmt AlterExtensionContentsStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterExtensionContentsStmt ? (global::PgSqlParser.AlterExtensionContentsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterExtensionContentsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateFdwStmt CreateFdwStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateFdwStmt ? (global::PgSqlParser.CreateFdwStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateFdwStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterFdwStmt AlterFdwStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterFdwStmt ? (global::PgSqlParser.AlterFdwStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterFdwStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateForeignServerStmt CreateForeignServerStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateForeignServerStmt ? (global::PgSqlParser.CreateForeignServerStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateForeignServerStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterForeignServerStmt AlterForeignServerStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterForeignServerStmt ? (global::PgSqlParser.AlterForeignServerStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterForeignServerStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateForeignTableStmt CreateForeignTableStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateForeignTableStmt ? (global::PgSqlParser.CreateForeignTableStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateForeignTableStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateUserMappingStmt CreateUserMappingStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateUserMappingStmt ? (global::PgSqlParser.CreateUserMappingStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateUserMappingStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterUserMappingStmt AlterUserMappingStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterUserMappingStmt ? (global::PgSqlParser.AlterUserMappingStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterUserMappingStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropUserMappingStmt DropUserMappingStmt {
+    get { return nodeCase_ == NodeOneofCase.DropUserMappingStmt ? (global::PgSqlParser.DropUserMappingStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropUserMappingStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ImportForeignSchemaStmt ImportForeignSchemaStmt {
+    get { return nodeCase_ == NodeOneofCase.ImportForeignSchemaStmt ? (global::PgSqlParser.ImportForeignSchemaStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ImportForeignSchemaStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreatePolicyStmt CreatePolicyStmt {
+    get { return nodeCase_ == NodeOneofCase.CreatePolicyStmt ? (global::PgSqlParser.CreatePolicyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreatePolicyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterPolicyStmt AlterPolicyStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterPolicyStmt ? (global::PgSqlParser.AlterPolicyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterPolicyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateAmStmt CreateAmStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateAmStmt ? (global::PgSqlParser.CreateAmStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateAmStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateTrigStmt CreateTrigStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateTrigStmt ? (global::PgSqlParser.CreateTrigStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateTrigStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateEventTrigStmt CreateEventTrigStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateEventTrigStmt ? (global::PgSqlParser.CreateEventTrigStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateEventTrigStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterEventTrigStmt AlterEventTrigStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterEventTrigStmt ? (global::PgSqlParser.AlterEventTrigStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterEventTrigStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreatePLangStmt CreatePlangStmt {
+    get { return nodeCase_ == NodeOneofCase.CreatePlangStmt ? (global::PgSqlParser.CreatePLangStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreatePlangStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateRoleStmt CreateRoleStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateRoleStmt ? (global::PgSqlParser.CreateRoleStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateRoleStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterRoleStmt AlterRoleStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterRoleStmt ? (global::PgSqlParser.AlterRoleStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterRoleStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterRoleSetStmt AlterRoleSetStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterRoleSetStmt ? (global::PgSqlParser.AlterRoleSetStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterRoleSetStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropRoleStmt DropRoleStmt {
+    get { return nodeCase_ == NodeOneofCase.DropRoleStmt ? (global::PgSqlParser.DropRoleStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropRoleStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateSeqStmt CreateSeqStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateSeqStmt ? (global::PgSqlParser.CreateSeqStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateSeqStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterSeqStmt AlterSeqStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterSeqStmt ? (global::PgSqlParser.AlterSeqStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterSeqStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DefineStmt DefineStmt {
+    get { return nodeCase_ == NodeOneofCase.DefineStmt ? (global::PgSqlParser.DefineStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DefineStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateDomainStmt CreateDomainStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateDomainStmt ? (global::PgSqlParser.CreateDomainStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateDomainStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateOpClassStmt CreateOpClassStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateOpClassStmt ? (global::PgSqlParser.CreateOpClassStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateOpClassStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateOpClassItem CreateOpClassItem {
+    get { return nodeCase_ == NodeOneofCase.CreateOpClassItem ? (global::PgSqlParser.CreateOpClassItem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateOpClassItem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateOpFamilyStmt CreateOpFamilyStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateOpFamilyStmt ? (global::PgSqlParser.CreateOpFamilyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateOpFamilyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterOpFamilyStmt AlterOpFamilyStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterOpFamilyStmt ? (global::PgSqlParser.AlterOpFamilyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterOpFamilyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropStmt DropStmt {
+    get { return nodeCase_ == NodeOneofCase.DropStmt ? (global::PgSqlParser.DropStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TruncateStmt TruncateStmt {
+    get { return nodeCase_ == NodeOneofCase.TruncateStmt ? (global::PgSqlParser.TruncateStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TruncateStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CommentStmt CommentStmt {
+    get { return nodeCase_ == NodeOneofCase.CommentStmt ? (global::PgSqlParser.CommentStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CommentStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.SecLabelStmt SecLabelStmt {
+    get { return nodeCase_ == NodeOneofCase.SecLabelStmt ? (global::PgSqlParser.SecLabelStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.SecLabelStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DeclareCursorStmt DeclareCursorStmt {
+    get { return nodeCase_ == NodeOneofCase.DeclareCursorStmt ? (global::PgSqlParser.DeclareCursorStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DeclareCursorStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ClosePortalStmt ClosePortalStmt {
+    get { return nodeCase_ == NodeOneofCase.ClosePortalStmt ? (global::PgSqlParser.ClosePortalStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ClosePortalStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FetchStmt FetchStmt {
+    get { return nodeCase_ == NodeOneofCase.FetchStmt ? (global::PgSqlParser.FetchStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FetchStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.IndexStmt IndexStmt {
+    get { return nodeCase_ == NodeOneofCase.IndexStmt ? (global::PgSqlParser.IndexStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.IndexStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateStatsStmt CreateStatsStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateStatsStmt ? (global::PgSqlParser.CreateStatsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateStatsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.StatsElem StatsElem {
+    get { return nodeCase_ == NodeOneofCase.StatsElem ? (global::PgSqlParser.StatsElem) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.StatsElem;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterStatsStmt AlterStatsStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterStatsStmt ? (global::PgSqlParser.AlterStatsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterStatsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateFunctionStmt CreateFunctionStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateFunctionStmt ? (global::PgSqlParser.CreateFunctionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateFunctionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.FunctionParameter FunctionParameter {
+    get { return nodeCase_ == NodeOneofCase.FunctionParameter ? (global::PgSqlParser.FunctionParameter) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.FunctionParameter;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterFunctionStmt AlterFunctionStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterFunctionStmt ? (global::PgSqlParser.AlterFunctionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterFunctionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DoStmt DoStmt {
+    get { return nodeCase_ == NodeOneofCase.DoStmt ? (global::PgSqlParser.DoStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DoStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.InlineCodeBlock InlineCodeBlock {
+    get { return nodeCase_ == NodeOneofCase.InlineCodeBlock ? (global::PgSqlParser.InlineCodeBlock) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.InlineCodeBlock;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CallStmt CallStmt {
+    get { return nodeCase_ == NodeOneofCase.CallStmt ? (global::PgSqlParser.CallStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CallStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CallContext CallContext {
+    get { return nodeCase_ == NodeOneofCase.CallContext ? (global::PgSqlParser.CallContext) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CallContext;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RenameStmt RenameStmt {
+    get { return nodeCase_ == NodeOneofCase.RenameStmt ? (global::PgSqlParser.RenameStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RenameStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterObjectDependsStmt AlterObjectDependsStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterObjectDependsStmt ? (global::PgSqlParser.AlterObjectDependsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterObjectDependsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterObjectSchemaStmt AlterObjectSchemaStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterObjectSchemaStmt ? (global::PgSqlParser.AlterObjectSchemaStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterObjectSchemaStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterOwnerStmt AlterOwnerStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterOwnerStmt ? (global::PgSqlParser.AlterOwnerStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterOwnerStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterOperatorStmt AlterOperatorStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterOperatorStmt ? (global::PgSqlParser.AlterOperatorStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterOperatorStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTypeStmt AlterTypeStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTypeStmt ? (global::PgSqlParser.AlterTypeStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTypeStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RuleStmt RuleStmt {
+    get { return nodeCase_ == NodeOneofCase.RuleStmt ? (global::PgSqlParser.RuleStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RuleStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.NotifyStmt NotifyStmt {
+    get { return nodeCase_ == NodeOneofCase.NotifyStmt ? (global::PgSqlParser.NotifyStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.NotifyStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ListenStmt ListenStmt {
+    get { return nodeCase_ == NodeOneofCase.ListenStmt ? (global::PgSqlParser.ListenStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ListenStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.UnlistenStmt UnlistenStmt {
+    get { return nodeCase_ == NodeOneofCase.UnlistenStmt ? (global::PgSqlParser.UnlistenStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.UnlistenStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.TransactionStmt TransactionStmt {
+    get { return nodeCase_ == NodeOneofCase.TransactionStmt ? (global::PgSqlParser.TransactionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.TransactionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CompositeTypeStmt CompositeTypeStmt {
+    get { return nodeCase_ == NodeOneofCase.CompositeTypeStmt ? (global::PgSqlParser.CompositeTypeStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CompositeTypeStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateEnumStmt CreateEnumStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateEnumStmt ? (global::PgSqlParser.CreateEnumStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateEnumStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateRangeStmt CreateRangeStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateRangeStmt ? (global::PgSqlParser.CreateRangeStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateRangeStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterEnumStmt AlterEnumStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterEnumStmt ? (global::PgSqlParser.AlterEnumStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterEnumStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ViewStmt ViewStmt {
+    get { return nodeCase_ == NodeOneofCase.ViewStmt ? (global::PgSqlParser.ViewStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ViewStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.LoadStmt LoadStmt {
+    get { return nodeCase_ == NodeOneofCase.LoadStmt ? (global::PgSqlParser.LoadStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.LoadStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreatedbStmt CreatedbStmt {
+    get { return nodeCase_ == NodeOneofCase.CreatedbStmt ? (global::PgSqlParser.CreatedbStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreatedbStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterDatabaseStmt AlterDatabaseStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterDatabaseStmt ? (global::PgSqlParser.AlterDatabaseStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterDatabaseStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterDatabaseRefreshCollStmt AlterDatabaseRefreshCollStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterDatabaseRefreshCollStmt ? (global::PgSqlParser.AlterDatabaseRefreshCollStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterDatabaseRefreshCollStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterDatabaseSetStmt AlterDatabaseSetStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterDatabaseSetStmt ? (global::PgSqlParser.AlterDatabaseSetStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterDatabaseSetStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropdbStmt DropdbStmt {
+    get { return nodeCase_ == NodeOneofCase.DropdbStmt ? (global::PgSqlParser.DropdbStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropdbStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterSystemStmt AlterSystemStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterSystemStmt ? (global::PgSqlParser.AlterSystemStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterSystemStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ClusterStmt ClusterStmt {
+    get { return nodeCase_ == NodeOneofCase.ClusterStmt ? (global::PgSqlParser.ClusterStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ClusterStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.VacuumStmt VacuumStmt {
+    get { return nodeCase_ == NodeOneofCase.VacuumStmt ? (global::PgSqlParser.VacuumStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.VacuumStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.VacuumRelation VacuumRelation {
+    get { return nodeCase_ == NodeOneofCase.VacuumRelation ? (global::PgSqlParser.VacuumRelation) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.VacuumRelation;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ExplainStmt ExplainStmt {
+    get { return nodeCase_ == NodeOneofCase.ExplainStmt ? (global::PgSqlParser.ExplainStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ExplainStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateTableAsStmt CreateTableAsStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateTableAsStmt ? (global::PgSqlParser.CreateTableAsStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateTableAsStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.RefreshMatViewStmt RefreshMatViewStmt {
+    get { return nodeCase_ == NodeOneofCase.RefreshMatViewStmt ? (global::PgSqlParser.RefreshMatViewStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.RefreshMatViewStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CheckPointStmt CheckPointStmt {
+    get { return nodeCase_ == NodeOneofCase.CheckPointStmt ? (global::PgSqlParser.CheckPointStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CheckPointStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DiscardStmt DiscardStmt {
+    get { return nodeCase_ == NodeOneofCase.DiscardStmt ? (global::PgSqlParser.DiscardStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DiscardStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.LockStmt LockStmt {
+    get { return nodeCase_ == NodeOneofCase.LockStmt ? (global::PgSqlParser.LockStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.LockStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ConstraintsSetStmt ConstraintsSetStmt {
+    get { return nodeCase_ == NodeOneofCase.ConstraintsSetStmt ? (global::PgSqlParser.ConstraintsSetStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ConstraintsSetStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReindexStmt ReindexStmt {
+    get { return nodeCase_ == NodeOneofCase.ReindexStmt ? (global::PgSqlParser.ReindexStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReindexStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateConversionStmt CreateConversionStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateConversionStmt ? (global::PgSqlParser.CreateConversionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateConversionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateCastStmt CreateCastStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateCastStmt ? (global::PgSqlParser.CreateCastStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateCastStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateTransformStmt CreateTransformStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateTransformStmt ? (global::PgSqlParser.CreateTransformStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateTransformStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PrepareStmt PrepareStmt {
+    get { return nodeCase_ == NodeOneofCase.PrepareStmt ? (global::PgSqlParser.PrepareStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PrepareStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ExecuteStmt ExecuteStmt {
+    get { return nodeCase_ == NodeOneofCase.ExecuteStmt ? (global::PgSqlParser.ExecuteStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ExecuteStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DeallocateStmt DeallocateStmt {
+    get { return nodeCase_ == NodeOneofCase.DeallocateStmt ? (global::PgSqlParser.DeallocateStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DeallocateStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropOwnedStmt DropOwnedStmt {
+    get { return nodeCase_ == NodeOneofCase.DropOwnedStmt ? (global::PgSqlParser.DropOwnedStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropOwnedStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.ReassignOwnedStmt ReassignOwnedStmt {
+    get { return nodeCase_ == NodeOneofCase.ReassignOwnedStmt ? (global::PgSqlParser.ReassignOwnedStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.ReassignOwnedStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTSDictionaryStmt AlterTsdictionaryStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTsdictionaryStmt ? (global::PgSqlParser.AlterTSDictionaryStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTsdictionaryStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterTSConfigurationStmt AlterTsconfigurationStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterTsconfigurationStmt ? (global::PgSqlParser.AlterTSConfigurationStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterTsconfigurationStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PublicationTable PublicationTable {
+    get { return nodeCase_ == NodeOneofCase.PublicationTable ? (global::PgSqlParser.PublicationTable) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PublicationTable;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.PublicationObjSpec PublicationObjSpec {
+    get { return nodeCase_ == NodeOneofCase.PublicationObjSpec ? (global::PgSqlParser.PublicationObjSpec) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.PublicationObjSpec;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreatePublicationStmt CreatePublicationStmt {
+    get { return nodeCase_ == NodeOneofCase.CreatePublicationStmt ? (global::PgSqlParser.CreatePublicationStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreatePublicationStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterPublicationStmt AlterPublicationStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterPublicationStmt ? (global::PgSqlParser.AlterPublicationStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterPublicationStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.CreateSubscriptionStmt CreateSubscriptionStmt {
+    get { return nodeCase_ == NodeOneofCase.CreateSubscriptionStmt ? (global::PgSqlParser.CreateSubscriptionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.CreateSubscriptionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.AlterSubscriptionStmt AlterSubscriptionStmt {
+    get { return nodeCase_ == NodeOneofCase.AlterSubscriptionStmt ? (global::PgSqlParser.AlterSubscriptionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AlterSubscriptionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.DropSubscriptionStmt DropSubscriptionStmt {
+    get { return nodeCase_ == NodeOneofCase.DropSubscriptionStmt ? (global::PgSqlParser.DropSubscriptionStmt) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.DropSubscriptionStmt;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Integer Integer {
+    get { return nodeCase_ == NodeOneofCase.Integer ? (global::PgSqlParser.Integer) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Integer;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Float Float {
+    get { return nodeCase_ == NodeOneofCase.Float ? (global::PgSqlParser.Float) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Float;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.Boolean Boolean {
+    get { return nodeCase_ == NodeOneofCase.Boolean ? (global::PgSqlParser.Boolean) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.Boolean;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.String String {
+    get { return nodeCase_ == NodeOneofCase.String ? (global::PgSqlParser.String) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.String;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.BitString BitString {
+    get { return nodeCase_ == NodeOneofCase.BitString ? (global::PgSqlParser.BitString) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.BitString;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.List List {
+    get { return nodeCase_ == NodeOneofCase.List ? (global::PgSqlParser.List) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.List;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.IntList IntList {
+    get { return nodeCase_ == NodeOneofCase.IntList ? (global::PgSqlParser.IntList) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.IntList;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.OidList OidList {
+    get { return nodeCase_ == NodeOneofCase.OidList ? (global::PgSqlParser.OidList) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.OidList;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public global::PgSqlParser.A_Const AConst {
+    get { return nodeCase_ == NodeOneofCase.AConst ? (global::PgSqlParser.A_Const) node_ : null; }
+    set {
+      node_ = value;
+      nodeCase_ = value == null ? NodeOneofCase.None : NodeOneofCase.AConst;
+    }
+  }
+
+  /// <summary>Enum of possible cases for the "node" oneof.</summary>
+  public enum NodeOneofCase {
+    None = 0,
+    Alias = 1,
+    RangeVar = 2,
+    TableFunc = 3,
+    IntoClause = 4,
+    Var = 5,
+    Param = 6,
+    Aggref = 7,
+    GroupingFunc = 8,
+    WindowFunc = 9,
+    WindowFuncRunCondition = 10,
+    MergeSupportFunc = 11,
+    SubscriptingRef = 12,
+    FuncExpr = 13,
+    NamedArgExpr = 14,
+    OpExpr = 15,
+    DistinctExpr = 16,
+    NullIfExpr = 17,
+    ScalarArrayOpExpr = 18,
+    BoolExpr = 19,
+    SubLink = 20,
+    SubPlan = 21,
+    AlternativeSubPlan = 22,
+    FieldSelect = 23,
+    FieldStore = 24,
+    RelabelType = 25,
+    CoerceViaIo = 26,
+    ArrayCoerceExpr = 27,
+    ConvertRowtypeExpr = 28,
+    CollateExpr = 29,
+    CaseExpr = 30,
+    CaseWhen = 31,
+    CaseTestExpr = 32,
+    ArrayExpr = 33,
+    RowExpr = 34,
+    RowCompareExpr = 35,
+    CoalesceExpr = 36,
+    MinMaxExpr = 37,
+    SqlvalueFunction = 38,
+    XmlExpr = 39,
+    JsonFormat = 40,
+    JsonReturning = 41,
+    JsonValueExpr = 42,
+    JsonConstructorExpr = 43,
+    JsonIsPredicate = 44,
+    JsonBehavior = 45,
+    JsonExpr = 46,
+    JsonTablePath = 47,
+    JsonTablePathScan = 48,
+    JsonTableSiblingJoin = 49,
+    NullTest = 50,
+    BooleanTest = 51,
+    MergeAction = 52,
+    CoerceToDomain = 53,
+    CoerceToDomainValue = 54,
+    SetToDefault = 55,
+    CurrentOfExpr = 56,
+    NextValueExpr = 57,
+    InferenceElem = 58,
+    ReturningExpr = 59,
+    TargetEntry = 60,
+    RangeTblRef = 61,
+    JoinExpr = 62,
+    FromExpr = 63,
+    OnConflictExpr = 64,
+    Query = 65,
+    TypeName = 66,
+    ColumnRef = 67,
+    ParamRef = 68,
+    AExpr = 69,
+    TypeCast = 70,
+    CollateClause = 71,
+    RoleSpec = 72,
+    FuncCall = 73,
+    AStar = 74,
+    AIndices = 75,
+    AIndirection = 76,
+    AArrayExpr = 77,
+    ResTarget = 78,
+    MultiAssignRef = 79,
+    SortBy = 80,
+    WindowDef = 81,
+    RangeSubselect = 82,
+    RangeFunction = 83,
+    RangeTableFunc = 84,
+    RangeTableFuncCol = 85,
+    RangeTableSample = 86,
+    ColumnDef = 87,
+    TableLikeClause = 88,
+    IndexElem = 89,
+    DefElem = 90,
+    LockingClause = 91,
+    XmlSerialize = 92,
+    PartitionElem = 93,
+    PartitionSpec = 94,
+    PartitionBoundSpec = 95,
+    PartitionRangeDatum = 96,
+    PartitionCmd = 97,
+    RangeTblEntry = 98,
+    RtepermissionInfo = 99,
+    RangeTblFunction = 100,
+    TableSampleClause = 101,
+    WithCheckOption = 102,
+    SortGroupClause = 103,
+    GroupingSet = 104,
+    WindowClause = 105,
+    RowMarkClause = 106,
+    WithClause = 107,
+    InferClause = 108,
+    OnConflictClause = 109,
+    CtesearchClause = 110,
+    CtecycleClause = 111,
+    CommonTableExpr = 112,
+    MergeWhenClause = 113,
+    ReturningOption = 114,
+    ReturningClause = 115,
+    TriggerTransition = 116,
+    JsonOutput = 117,
+    JsonArgument = 118,
+    JsonFuncExpr = 119,
+    JsonTablePathSpec = 120,
+    JsonTable = 121,
+    JsonTableColumn = 122,
+    JsonKeyValue = 123,
+    JsonParseExpr = 124,
+    JsonScalarExpr = 125,
+    JsonSerializeExpr = 126,
+    JsonObjectConstructor = 127,
+    JsonArrayConstructor = 128,
+    JsonArrayQueryConstructor = 129,
+    JsonAggConstructor = 130,
+    JsonObjectAgg = 131,
+    JsonArrayAgg = 132,
+    RawStmt = 133,
+    InsertStmt = 134,
+    DeleteStmt = 135,
+    UpdateStmt = 136,
+    MergeStmt = 137,
+    SelectStmt = 138,
+    SetOperationStmt = 139,
+    ReturnStmt = 140,
+    PlassignStmt = 141,
+    CreateSchemaStmt = 142,
+    AlterTableStmt = 143,
+    AlterTableCmd = 144,
+    AtalterConstraint = 145,
+    ReplicaIdentityStmt = 146,
+    AlterCollationStmt = 147,
+    AlterDomainStmt = 148,
+    GrantStmt = 149,
+    ObjectWithArgs = 150,
+    AccessPriv = 151,
+    GrantRoleStmt = 152,
+    AlterDefaultPrivilegesStmt = 153,
+    CopyStmt = 154,
+    VariableSetStmt = 155,
+    VariableShowStmt = 156,
+    CreateStmt = 157,
+    Constraint = 158,
+    CreateTableSpaceStmt = 159,
+    DropTableSpaceStmt = 160,
+    AlterTableSpaceOptionsStmt = 161,
+    AlterTableMoveAllStmt = 162,
+    CreateExtensionStmt = 163,
+    AlterExtensionStmt = 164,
+    AlterExtensionContentsStmt = 165,
+    CreateFdwStmt = 166,
+    AlterFdwStmt = 167,
+    CreateForeignServerStmt = 168,
+    AlterForeignServerStmt = 169,
+    CreateForeignTableStmt = 170,
+    CreateUserMappingStmt = 171,
+    AlterUserMappingStmt = 172,
+    DropUserMappingStmt = 173,
+    ImportForeignSchemaStmt = 174,
+    CreatePolicyStmt = 175,
+    AlterPolicyStmt = 176,
+    CreateAmStmt = 177,
+    CreateTrigStmt = 178,
+    CreateEventTrigStmt = 179,
+    AlterEventTrigStmt = 180,
+    CreatePlangStmt = 181,
+    CreateRoleStmt = 182,
+    AlterRoleStmt = 183,
+    AlterRoleSetStmt = 184,
+    DropRoleStmt = 185,
+    CreateSeqStmt = 186,
+    AlterSeqStmt = 187,
+    DefineStmt = 188,
+    CreateDomainStmt = 189,
+    CreateOpClassStmt = 190,
+    CreateOpClassItem = 191,
+    CreateOpFamilyStmt = 192,
+    AlterOpFamilyStmt = 193,
+    DropStmt = 194,
+    TruncateStmt = 195,
+    CommentStmt = 196,
+    SecLabelStmt = 197,
+    DeclareCursorStmt = 198,
+    ClosePortalStmt = 199,
+    FetchStmt = 200,
+    IndexStmt = 201,
+    CreateStatsStmt = 202,
+    StatsElem = 203,
+    AlterStatsStmt = 204,
+    CreateFunctionStmt = 205,
+    FunctionParameter = 206,
+    AlterFunctionStmt = 207,
+    DoStmt = 208,
+    InlineCodeBlock = 209,
+    CallStmt = 210,
+    CallContext = 211,
+    RenameStmt = 212,
+    AlterObjectDependsStmt = 213,
+    AlterObjectSchemaStmt = 214,
+    AlterOwnerStmt = 215,
+    AlterOperatorStmt = 216,
+    AlterTypeStmt = 217,
+    RuleStmt = 218,
+    NotifyStmt = 219,
+    ListenStmt = 220,
+    UnlistenStmt = 221,
+    TransactionStmt = 222,
+    CompositeTypeStmt = 223,
+    CreateEnumStmt = 224,
+    CreateRangeStmt = 225,
+    AlterEnumStmt = 226,
+    ViewStmt = 227,
+    LoadStmt = 228,
+    CreatedbStmt = 229,
+    AlterDatabaseStmt = 230,
+    AlterDatabaseRefreshCollStmt = 231,
+    AlterDatabaseSetStmt = 232,
+    DropdbStmt = 233,
+    AlterSystemStmt = 234,
+    ClusterStmt = 235,
+    VacuumStmt = 236,
+    VacuumRelation = 237,
+    ExplainStmt = 238,
+    CreateTableAsStmt = 239,
+    RefreshMatViewStmt = 240,
+    CheckPointStmt = 241,
+    DiscardStmt = 242,
+    LockStmt = 243,
+    ConstraintsSetStmt = 244,
+    ReindexStmt = 245,
+    CreateConversionStmt = 246,
+    CreateCastStmt = 247,
+    CreateTransformStmt = 248,
+    PrepareStmt = 249,
+    ExecuteStmt = 250,
+    DeallocateStmt = 251,
+    DropOwnedStmt = 252,
+    ReassignOwnedStmt = 253,
+    AlterTsdictionaryStmt = 254,
+    AlterTsconfigurationStmt = 255,
+    PublicationTable = 256,
+    PublicationObjSpec = 257,
+    CreatePublicationStmt = 258,
+    AlterPublicationStmt = 259,
+    CreateSubscriptionStmt = 260,
+    AlterSubscriptionStmt = 261,
+    DropSubscriptionStmt = 262,
+    Integer = 263,
+    Float = 264,
+    Boolean = 265,
+    String = 266,
+    BitString = 267,
+    List = 268,
+    IntList = 269,
+    OidList = 270,
+    AConst = 271,
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public NodeOneofCase NodeCase {
+    get { return nodeCase_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void ClearNode() {
+    nodeCase_ = NodeOneofCase.None;
+    node_ = null;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as Node);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(Node other) {
+    if (other == null) {
+      return;
+    }
+    switch (other.NodeCase) {
+      case NodeOneofCase.Alias:
+        if (Alias == null) {
+          Alias = new global::PgSqlParser.Alias();
+        }
+        Alias.MergeFrom(other.Alias);
+        break;
+      case NodeOneofCase.RangeVar:
+        if (RangeVar == null) {
+          RangeVar = new global::PgSqlParser.RangeVar();
+        }
+        RangeVar.MergeFrom(other.RangeVar);
+        break;
+      case NodeOneofCase.TableFunc:
+        if (TableFunc == null) {
+          TableFunc = new global::PgSqlParser.TableFunc();
+        }
+        TableFunc.MergeFrom(other.TableFunc);
+        break;
+      case NodeOneofCase.IntoClause:
+        if (IntoClause == null) {
+          IntoClause = new global::PgSqlParser.IntoClause();
+        }
+        IntoClause.MergeFrom(other.IntoClause);
+        break;
+      case NodeOneofCase.Var:
+        if (Var == null) {
+          Var = new global::PgSqlParser.Var();
+        }
+        Var.MergeFrom(other.Var);
+        break;
+      case NodeOneofCase.Param:
+        if (Param == null) {
+          Param = new global::PgSqlParser.Param();
+        }
+        Param.MergeFrom(other.Param);
+        break;
+      case NodeOneofCase.Aggref:
+        if (Aggref == null) {
+          Aggref = new global::PgSqlParser.Aggref();
+        }
+        Aggref.MergeFrom(other.Aggref);
+        break;
+      case NodeOneofCase.GroupingFunc:
+        if (GroupingFunc == null) {
+          GroupingFunc = new global::PgSqlParser.GroupingFunc();
+        }
+        GroupingFunc.MergeFrom(other.GroupingFunc);
+        break;
+      case NodeOneofCase.WindowFunc:
+        if (WindowFunc == null) {
+          WindowFunc = new global::PgSqlParser.WindowFunc();
+        }
+        WindowFunc.MergeFrom(other.WindowFunc);
+        break;
+      case NodeOneofCase.WindowFuncRunCondition:
+        if (WindowFuncRunCondition == null) {
+          WindowFuncRunCondition = new global::PgSqlParser.WindowFuncRunCondition();
+        }
+        WindowFuncRunCondition.MergeFrom(other.WindowFuncRunCondition);
+        break;
+      case NodeOneofCase.MergeSupportFunc:
+        if (MergeSupportFunc == null) {
+          MergeSupportFunc = new global::PgSqlParser.MergeSupportFunc();
+        }
+        MergeSupportFunc.MergeFrom(other.MergeSupportFunc);
+        break;
+      case NodeOneofCase.SubscriptingRef:
+        if (SubscriptingRef == null) {
+          SubscriptingRef = new global::PgSqlParser.SubscriptingRef();
+        }
+        SubscriptingRef.MergeFrom(other.SubscriptingRef);
+        break;
+      case NodeOneofCase.FuncExpr:
+        if (FuncExpr == null) {
+          FuncExpr = new global::PgSqlParser.FuncExpr();
+        }
+        FuncExpr.MergeFrom(other.FuncExpr);
+        break;
+      case NodeOneofCase.NamedArgExpr:
+        if (NamedArgExpr == null) {
+          NamedArgExpr = new global::PgSqlParser.NamedArgExpr();
+        }
+        NamedArgExpr.MergeFrom(other.NamedArgExpr);
+        break;
+      case NodeOneofCase.OpExpr:
+        if (OpExpr == null) {
+          OpExpr = new global::PgSqlParser.OpExpr();
+        }
+        OpExpr.MergeFrom(other.OpExpr);
+        break;
+      case NodeOneofCase.DistinctExpr:
+        if (DistinctExpr == null) {
+          DistinctExpr = new global::PgSqlParser.DistinctExpr();
+        }
+        DistinctExpr.MergeFrom(other.DistinctExpr);
+        break;
+      case NodeOneofCase.NullIfExpr:
+        if (NullIfExpr == null) {
+          NullIfExpr = new global::PgSqlParser.NullIfExpr();
+        }
+        NullIfExpr.MergeFrom(other.NullIfExpr);
+        break;
+      case NodeOneofCase.ScalarArrayOpExpr:
+        if (ScalarArrayOpExpr == null) {
+          ScalarArrayOpExpr = new global::PgSqlParser.ScalarArrayOpExpr();
+        }
+        ScalarArrayOpExpr.MergeFrom(other.ScalarArrayOpExpr);
+        break;
+      case NodeOneofCase.BoolExpr:
+        if (BoolExpr == null) {
+          BoolExpr = new global::PgSqlParser.BoolExpr();
+        }
+        BoolExpr.MergeFrom(other.BoolExpr);
+        break;
+      case NodeOneofCase.SubLink:
+        if (SubLink == null) {
+          SubLink = new global::PgSqlParser.SubLink();
+        }
+        SubLink.MergeFrom(other.SubLink);
+        break;
+      case NodeOneofCase.SubPlan:
+        if (SubPlan == null) {
+          SubPlan = new global::PgSqlParser.SubPlan();
+        }
+        SubPlan.MergeFrom(other.SubPlan);
+        break;
+      case NodeOneofCase.AlternativeSubPlan:
+        if (AlternativeSubPlan == null) {
+          AlternativeSubPlan = new global::PgSqlParser.AlternativeSubPlan();
+        }
+        AlternativeSubPlan.MergeFrom(other.AlternativeSubPlan);
+        break;
+      case NodeOneofCase.FieldSelect:
+        if (FieldSelect == null) {
+          FieldSelect = new global::PgSqlParser.FieldSelect();
+        }
+        FieldSelect.MergeFrom(other.FieldSelect);
+        break;
+      case NodeOneofCase.FieldStore:
+        if (FieldStore == null) {
+          FieldStore = new global::PgSqlParser.FieldStore();
+        }
+        FieldStore.MergeFrom(other.FieldStore);
+        break;
+      case NodeOneofCase.RelabelType:
+        if (RelabelType == null) {
+          RelabelType = new global::PgSqlParser.RelabelType();
+        }
+        RelabelType.MergeFrom(other.RelabelType);
+        break;
+      case NodeOneofCase.CoerceViaIo:
+        if (CoerceViaIo == null) {
+          CoerceViaIo = new global::PgSqlParser.CoerceViaIO();
+        }
+        CoerceViaIo.MergeFrom(other.CoerceViaIo);
+        break;
+      case NodeOneofCase.ArrayCoerceExpr:
+        if (ArrayCoerceExpr == null) {
+          ArrayCoerceExpr = new global::PgSqlParser.ArrayCoerceExpr();
+        }
+        ArrayCoerceExpr.MergeFrom(other.ArrayCoerceExpr);
+        break;
+      case NodeOneofCase.ConvertRowtypeExpr:
+        if (ConvertRowtypeExpr == null) {
+          ConvertRowtypeExpr = new global::PgSqlParser.ConvertRowtypeExpr();
+        }
+        ConvertRowtypeExpr.MergeFrom(other.ConvertRowtypeExpr);
+        break;
+      case NodeOneofCase.CollateExpr:
+        if (CollateExpr == null) {
+          CollateExpr = new global::PgSqlParser.CollateExpr();
+        }
+        CollateExpr.MergeFrom(other.CollateExpr);
+        break;
+      case NodeOneofCase.CaseExpr:
+        if (CaseExpr == null) {
+          CaseExpr = new global::PgSqlParser.CaseExpr();
+        }
+        CaseExpr.MergeFrom(other.CaseExpr);
+        break;
+      case NodeOneofCase.CaseWhen:
+        if (CaseWhen == null) {
+          CaseWhen = new global::PgSqlParser.CaseWhen();
+        }
+        CaseWhen.MergeFrom(other.CaseWhen);
+        break;
+      case NodeOneofCase.CaseTestExpr:
+        if (CaseTestExpr == null) {
+          CaseTestExpr = new global::PgSqlParser.CaseTestExpr();
+        }
+        CaseTestExpr.MergeFrom(other.CaseTestExpr);
+        break;
+      case NodeOneofCase.ArrayExpr:
+        if (ArrayExpr == null) {
+          ArrayExpr = new global::PgSqlParser.ArrayExpr();
+        }
+        ArrayExpr.MergeFrom(other.ArrayExpr);
+        break;
+      case NodeOneofCase.RowExpr:
+        if (RowExpr == null) {
+          RowExpr = new global::PgSqlParser.RowExpr();
+        }
+        RowExpr.MergeFrom(other.RowExpr);
+        break;
+      case NodeOneofCase.RowCompareExpr:
+        if (RowCompareExpr == null) {
+          RowCompareExpr = new global::PgSqlParser.RowCompareExpr();
+        }
+        RowCompareExpr.MergeFrom(other.RowCompareExpr);
+        break;
+      case NodeOneofCase.CoalesceExpr:
+        if (CoalesceExpr == null) {
+          CoalesceExpr = new global::PgSqlParser.CoalesceExpr();
+        }
+        CoalesceExpr.MergeFrom(other.CoalesceExpr);
+        break;
+      case NodeOneofCase.MinMaxExpr:
+        if (MinMaxExpr == null) {
+          MinMaxExpr = new global::PgSqlParser.MinMaxExpr();
+        }
+        MinMaxExpr.MergeFrom(other.MinMaxExpr);
+        break;
+      case NodeOneofCase.SqlvalueFunction:
+        if (SqlvalueFunction == null) {
+          SqlvalueFunction = new global::PgSqlParser.SQLValueFunction();
+        }
+        SqlvalueFunction.MergeFrom(other.SqlvalueFunction);
+        break;
+      case NodeOneofCase.XmlExpr:
+        if (XmlExpr == null) {
+          XmlExpr = new global::PgSqlParser.XmlExpr();
+        }
+        XmlExpr.MergeFrom(other.XmlExpr);
+        break;
+      case NodeOneofCase.JsonFormat:
+        if (JsonFormat == null) {
+          JsonFormat = new global::PgSqlParser.JsonFormat();
+        }
+        JsonFormat.MergeFrom(other.JsonFormat);
+        break;
+      case NodeOneofCase.JsonReturning:
+        if (JsonReturning == null) {
+          JsonReturning = new global::PgSqlParser.JsonReturning();
+        }
+        JsonReturning.MergeFrom(other.JsonReturning);
+        break;
+      case NodeOneofCase.JsonValueExpr:
+        if (JsonValueExpr == null) {
+          JsonValueExpr = new global::PgSqlParser.JsonValueExpr();
+        }
+        JsonValueExpr.MergeFrom(other.JsonValueExpr);
+        break;
+      case NodeOneofCase.JsonConstructorExpr:
+        if (JsonConstructorExpr == null) {
+          JsonConstructorExpr = new global::PgSqlParser.JsonConstructorExpr();
+        }
+        JsonConstructorExpr.MergeFrom(other.JsonConstructorExpr);
+        break;
+      case NodeOneofCase.JsonIsPredicate:
+        if (JsonIsPredicate == null) {
+          JsonIsPredicate = new global::PgSqlParser.JsonIsPredicate();
+        }
+        JsonIsPredicate.MergeFrom(other.JsonIsPredicate);
+        break;
+      case NodeOneofCase.JsonBehavior:
+        if (JsonBehavior == null) {
+          JsonBehavior = new global::PgSqlParser.JsonBehavior();
+        }
+        JsonBehavior.MergeFrom(other.JsonBehavior);
+        break;
+      case NodeOneofCase.JsonExpr:
+        if (JsonExpr == null) {
+          JsonExpr = new global::PgSqlParser.JsonExpr();
+        }
+        JsonExpr.MergeFrom(other.JsonExpr);
+        break;
+      case NodeOneofCase.JsonTablePath:
+        if (JsonTablePath == null) {
+          JsonTablePath = new global::PgSqlParser.JsonTablePath();
+        }
+        JsonTablePath.MergeFrom(other.JsonTablePath);
+        break;
+      case NodeOneofCase.JsonTablePathScan:
+        if (JsonTablePathScan == null) {
+          JsonTablePathScan = new global::PgSqlParser.JsonTablePathScan();
+        }
+        JsonTablePathScan.MergeFrom(other.JsonTablePathScan);
+        break;
+      case NodeOneofCase.JsonTableSiblingJoin:
+        if (JsonTableSiblingJoin == null) {
+          JsonTableSiblingJoin = new global::PgSqlParser.JsonTableSiblingJoin();
+        }
+        JsonTableSiblingJoin.MergeFrom(other.JsonTableSiblingJoin);
+        break;
+      case NodeOneofCase.NullTest:
+        if (NullTest == null) {
+          NullTest = new global::PgSqlParser.NullTest();
+        }
+        NullTest.MergeFrom(other.NullTest);
+        break;
+      case NodeOneofCase.BooleanTest:
+        if (BooleanTest == null) {
+          BooleanTest = new global::PgSqlParser.BooleanTest();
+        }
+        BooleanTest.MergeFrom(other.BooleanTest);
+        break;
+      case NodeOneofCase.MergeAction:
+        if (MergeAction == null) {
+          MergeAction = new global::PgSqlParser.MergeAction();
+        }
+        MergeAction.MergeFrom(other.MergeAction);
+        break;
+      case NodeOneofCase.CoerceToDomain:
+        if (CoerceToDomain == null) {
+          CoerceToDomain = new global::PgSqlParser.CoerceToDomain();
+        }
+        CoerceToDomain.MergeFrom(other.CoerceToDomain);
+        break;
+      case NodeOneofCase.CoerceToDomainValue:
+        if (CoerceToDomainValue == null) {
+          CoerceToDomainValue = new global::PgSqlParser.CoerceToDomainValue();
+        }
+        CoerceToDomainValue.MergeFrom(other.CoerceToDomainValue);
+        break;
+      case NodeOneofCase.SetToDefault:
+        if (SetToDefault == null) {
+          SetToDefault = new global::PgSqlParser.SetToDefault();
+        }
+        SetToDefault.MergeFrom(other.SetToDefault);
+        break;
+      case NodeOneofCase.CurrentOfExpr:
+        if (CurrentOfExpr == null) {
+          CurrentOfExpr = new global::PgSqlParser.CurrentOfExpr();
+        }
+        CurrentOfExpr.MergeFrom(other.CurrentOfExpr);
+        break;
+      case NodeOneofCase.NextValueExpr:
+        if (NextValueExpr == null) {
+          NextValueExpr = new global::PgSqlParser.NextValueExpr();
+        }
+        NextValueExpr.MergeFrom(other.NextValueExpr);
+        break;
+      case NodeOneofCase.InferenceElem:
+        if (InferenceElem == null) {
+          InferenceElem = new global::PgSqlParser.InferenceElem();
+        }
+        InferenceElem.MergeFrom(other.InferenceElem);
+        break;
+      case NodeOneofCase.ReturningExpr:
+        if (ReturningExpr == null) {
+          ReturningExpr = new global::PgSqlParser.ReturningExpr();
+        }
+        ReturningExpr.MergeFrom(other.ReturningExpr);
+        break;
+      case NodeOneofCase.TargetEntry:
+        if (TargetEntry == null) {
+          TargetEntry = new global::PgSqlParser.TargetEntry();
+        }
+        TargetEntry.MergeFrom(other.TargetEntry);
+        break;
+      case NodeOneofCase.RangeTblRef:
+        if (RangeTblRef == null) {
+          RangeTblRef = new global::PgSqlParser.RangeTblRef();
+        }
+        RangeTblRef.MergeFrom(other.RangeTblRef);
+        break;
+      case NodeOneofCase.JoinExpr:
+        if (JoinExpr == null) {
+          JoinExpr = new global::PgSqlParser.JoinExpr();
+        }
+        JoinExpr.MergeFrom(other.JoinExpr);
+        break;
+      case NodeOneofCase.FromExpr:
+        if (FromExpr == null) {
+          FromExpr = new global::PgSqlParser.FromExpr();
+        }
+        FromExpr.MergeFrom(other.FromExpr);
+        break;
+      case NodeOneofCase.OnConflictExpr:
+        if (OnConflictExpr == null) {
+          OnConflictExpr = new global::PgSqlParser.OnConflictExpr();
+        }
+        OnConflictExpr.MergeFrom(other.OnConflictExpr);
+        break;
+      case NodeOneofCase.Query:
+        if (Query == null) {
+          Query = new global::PgSqlParser.Query();
+        }
+        Query.MergeFrom(other.Query);
+        break;
+      case NodeOneofCase.TypeName:
+        if (TypeName == null) {
+          TypeName = new global::PgSqlParser.TypeName();
+        }
+        TypeName.MergeFrom(other.TypeName);
+        break;
+      case NodeOneofCase.ColumnRef:
+        if (ColumnRef == null) {
+          ColumnRef = new global::PgSqlParser.ColumnRef();
+        }
+        ColumnRef.MergeFrom(other.ColumnRef);
+        break;
+      case NodeOneofCase.ParamRef:
+        if (ParamRef == null) {
+          ParamRef = new global::PgSqlParser.ParamRef();
+        }
+        ParamRef.MergeFrom(other.ParamRef);
+        break;
+      case NodeOneofCase.AExpr:
+        if (AExpr == null) {
+          AExpr = new global::PgSqlParser.A_Expr();
+        }
+        AExpr.MergeFrom(other.AExpr);
+        break;
+      case NodeOneofCase.TypeCast:
+        if (TypeCast == null) {
+          TypeCast = new global::PgSqlParser.TypeCast();
+        }
+        TypeCast.MergeFrom(other.TypeCast);
+        break;
+      case NodeOneofCase.CollateClause:
+        if (CollateClause == null) {
+          CollateClause = new global::PgSqlParser.CollateClause();
+        }
+        CollateClause.MergeFrom(other.CollateClause);
+        break;
+      case NodeOneofCase.RoleSpec:
+        if (RoleSpec == null) {
+          RoleSpec = new global::PgSqlParser.RoleSpec();
+        }
+        RoleSpec.MergeFrom(other.RoleSpec);
+        break;
+      case NodeOneofCase.FuncCall:
+        if (FuncCall == null) {
+          FuncCall = new global::PgSqlParser.FuncCall();
+        }
+        FuncCall.MergeFrom(other.FuncCall);
+        break;
+      case NodeOneofCase.AStar:
+        if (AStar == null) {
+          AStar = new global::PgSqlParser.A_Star();
+        }
+        AStar.MergeFrom(other.AStar);
+        break;
+      case NodeOneofCase.AIndices:
+        if (AIndices == null) {
+          AIndices = new global::PgSqlParser.A_Indices();
+        }
+        AIndices.MergeFrom(other.AIndices);
+        break;
+      case NodeOneofCase.AIndirection:
+        if (AIndirection == null) {
+          AIndirection = new global::PgSqlParser.A_Indirection();
+        }
+        AIndirection.MergeFrom(other.AIndirection);
+        break;
+      case NodeOneofCase.AArrayExpr:
+        if (AArrayExpr == null) {
+          AArrayExpr = new global::PgSqlParser.A_ArrayExpr();
+        }
+        AArrayExpr.MergeFrom(other.AArrayExpr);
+        break;
+      case NodeOneofCase.ResTarget:
+        if (ResTarget == null) {
+          ResTarget = new global::PgSqlParser.ResTarget();
+        }
+        ResTarget.MergeFrom(other.ResTarget);
+        break;
+      case NodeOneofCase.MultiAssignRef:
+        if (MultiAssignRef == null) {
+          MultiAssignRef = new global::PgSqlParser.MultiAssignRef();
+        }
+        MultiAssignRef.MergeFrom(other.MultiAssignRef);
+        break;
+      case NodeOneofCase.SortBy:
+        if (SortBy == null) {
+          SortBy = new global::PgSqlParser.SortBy();
+        }
+        SortBy.MergeFrom(other.SortBy);
+        break;
+      case NodeOneofCase.WindowDef:
+        if (WindowDef == null) {
+          WindowDef = new global::PgSqlParser.WindowDef();
+        }
+        WindowDef.MergeFrom(other.WindowDef);
+        break;
+      case NodeOneofCase.RangeSubselect:
+        if (RangeSubselect == null) {
+          RangeSubselect = new global::PgSqlParser.RangeSubselect();
+        }
+        RangeSubselect.MergeFrom(other.RangeSubselect);
+        break;
+      case NodeOneofCase.RangeFunction:
+        if (RangeFunction == null) {
+          RangeFunction = new global::PgSqlParser.RangeFunction();
+        }
+        RangeFunction.MergeFrom(other.RangeFunction);
+        break;
+      case NodeOneofCase.RangeTableFunc:
+        if (RangeTableFunc == null) {
+          RangeTableFunc = new global::PgSqlParser.RangeTableFunc();
+        }
+        RangeTableFunc.MergeFrom(other.RangeTableFunc);
+        break;
+      case NodeOneofCase.RangeTableFuncCol:
+        if (RangeTableFuncCol == null) {
+          RangeTableFuncCol = new global::PgSqlParser.RangeTableFuncCol();
+        }
+        RangeTableFuncCol.MergeFrom(other.RangeTableFuncCol);
+        break;
+      case NodeOneofCase.RangeTableSample:
+        if (RangeTableSample == null) {
+          RangeTableSample = new global::PgSqlParser.RangeTableSample();
+        }
+        RangeTableSample.MergeFrom(other.RangeTableSample);
+        break;
+      case NodeOneofCase.ColumnDef:
+        if (ColumnDef == null) {
+          ColumnDef = new global::PgSqlParser.ColumnDef();
+        }
+        ColumnDef.MergeFrom(other.ColumnDef);
+        break;
+      case NodeOneofCase.TableLikeClause:
+        if (TableLikeClause == null) {
+          TableLikeClause = new global::PgSqlParser.TableLikeClause();
+        }
+        TableLikeClause.MergeFrom(other.TableLikeClause);
+        break;
+      case NodeOneofCase.IndexElem:
+        if (IndexElem == null) {
+          IndexElem = new global::PgSqlParser.IndexElem();
+        }
+        IndexElem.MergeFrom(other.IndexElem);
+        break;
+      case NodeOneofCase.DefElem:
+        if (DefElem == null) {
+          DefElem = new global::PgSqlParser.DefElem();
+        }
+        DefElem.MergeFrom(other.DefElem);
+        break;
+      case NodeOneofCase.LockingClause:
+        if (LockingClause == null) {
+          LockingClause = new global::PgSqlParser.LockingClause();
+        }
+        LockingClause.MergeFrom(other.LockingClause);
+        break;
+      case NodeOneofCase.XmlSerialize:
+        if (XmlSerialize == null) {
+          XmlSerialize = new global::PgSqlParser.XmlSerialize();
+        }
+        XmlSerialize.MergeFrom(other.XmlSerialize);
+        break;
+      case NodeOneofCase.PartitionElem:
+        if (PartitionElem == null) {
+          PartitionElem = new global::PgSqlParser.PartitionElem();
+        }
+        PartitionElem.MergeFrom(other.PartitionElem);
+        break;
+      case NodeOneofCase.PartitionSpec:
+        if (PartitionSpec == null) {
+          PartitionSpec = new global::PgSqlParser.PartitionSpec();
+        }
+        PartitionSpec.MergeFrom(other.PartitionSpec);
+        break;
+      case NodeOneofCase.PartitionBoundSpec:
+        if (PartitionBoundSpec == null) {
+          PartitionBoundSpec = new global::PgSqlParser.PartitionBoundSpec();
+        }
+        PartitionBoundSpec.MergeFrom(other.PartitionBoundSpec);
+        break;
+      case NodeOneofCase.PartitionRangeDatum:
+        if (PartitionRangeDatum == null) {
+          PartitionRangeDatum = new global::PgSqlParser.PartitionRangeDatum();
+        }
+        PartitionRangeDatum.MergeFrom(other.PartitionRangeDatum);
+        break;
+      case NodeOneofCase.PartitionCmd:
+        if (PartitionCmd == null) {
+          PartitionCmd = new global::PgSqlParser.PartitionCmd();
+        }
+        PartitionCmd.MergeFrom(other.PartitionCmd);
+        break;
+      case NodeOneofCase.RangeTblEntry:
+        if (RangeTblEntry == null) {
+          RangeTblEntry = new global::PgSqlParser.RangeTblEntry();
+        }
+        RangeTblEntry.MergeFrom(other.RangeTblEntry);
+        break;
+      case NodeOneofCase.RtepermissionInfo:
+        if (RtepermissionInfo == null) {
+          RtepermissionInfo = new global::PgSqlParser.RTEPermissionInfo();
+        }
+        RtepermissionInfo.MergeFrom(other.RtepermissionInfo);
+        break;
+      case NodeOneofCase.RangeTblFunction:
+        if (RangeTblFunction == null) {
+          RangeTblFunction = new global::PgSqlParser.RangeTblFunction();
+        }
+        RangeTblFunction.MergeFrom(other.RangeTblFunction);
+        break;
+      case NodeOneofCase.TableSampleClause:
+        if (TableSampleClause == null) {
+          TableSampleClause = new global::PgSqlParser.TableSampleClause();
+        }
+        TableSampleClause.MergeFrom(other.TableSampleClause);
+        break;
+      case NodeOneofCase.WithCheckOption:
+        if (WithCheckOption == null) {
+          WithCheckOption = new global::PgSqlParser.WithCheckOption();
+        }
+        WithCheckOption.MergeFrom(other.WithCheckOption);
+        break;
+      case NodeOneofCase.SortGroupClause:
+        if (SortGroupClause == null) {
+          SortGroupClause = new global::PgSqlParser.SortGroupClause();
+        }
+        SortGroupClause.MergeFrom(other.SortGroupClause);
+        break;
+      case NodeOneofCase.GroupingSet:
+        if (GroupingSet == null) {
+          GroupingSet = new global::PgSqlParser.GroupingSet();
+        }
+        GroupingSet.MergeFrom(other.GroupingSet);
+        break;
+      case NodeOneofCase.WindowClause:
+        if (WindowClause == null) {
+          WindowClause = new global::PgSqlParser.WindowClause();
+        }
+        WindowClause.MergeFrom(other.WindowClause);
+        break;
+      case NodeOneofCase.RowMarkClause:
+        if (RowMarkClause == null) {
+          RowMarkClause = new global::PgSqlParser.RowMarkClause();
+        }
+        RowMarkClause.MergeFrom(other.RowMarkClause);
+        break;
+      case NodeOneofCase.WithClause:
+        if (WithClause == null) {
+          WithClause = new global::PgSqlParser.WithClause();
+        }
+        WithClause.MergeFrom(other.WithClause);
+        break;
+      case NodeOneofCase.InferClause:
+        if (InferClause == null) {
+          InferClause = new global::PgSqlParser.InferClause();
+        }
+        InferClause.MergeFrom(other.InferClause);
+        break;
+      case NodeOneofCase.OnConflictClause:
+        if (OnConflictClause == null) {
+          OnConflictClause = new global::PgSqlParser.OnConflictClause();
+        }
+        OnConflictClause.MergeFrom(other.OnConflictClause);
+        break;
+      case NodeOneofCase.CtesearchClause:
+        if (CtesearchClause == null) {
+          CtesearchClause = new global::PgSqlParser.CTESearchClause();
+        }
+        CtesearchClause.MergeFrom(other.CtesearchClause);
+        break;
+      case NodeOneofCase.CtecycleClause:
+        if (CtecycleClause == null) {
+          CtecycleClause = new global::PgSqlParser.CTECycleClause();
+        }
+        CtecycleClause.MergeFrom(other.CtecycleClause);
+        break;
+      case NodeOneofCase.CommonTableExpr:
+        if (CommonTableExpr == null) {
+          CommonTableExpr = new global::PgSqlParser.CommonTableExpr();
+        }
+        CommonTableExpr.MergeFrom(other.CommonTableExpr);
+        break;
+      case NodeOneofCase.MergeWhenClause:
+        if (MergeWhenClause == null) {
+          MergeWhenClause = new global::PgSqlParser.MergeWhenClause();
+        }
+        MergeWhenClause.MergeFrom(other.MergeWhenClause);
+        break;
+      case NodeOneofCase.ReturningOption:
+        if (ReturningOption == null) {
+          ReturningOption = new global::PgSqlParser.ReturningOption();
+        }
+        ReturningOption.MergeFrom(other.ReturningOption);
+        break;
+      case NodeOneofCase.ReturningClause:
+        if (ReturningClause == null) {
+          ReturningClause = new global::PgSqlParser.ReturningClause();
+        }
+        ReturningClause.MergeFrom(other.ReturningClause);
+        break;
+      case NodeOneofCase.TriggerTransition:
+        if (TriggerTransition == null) {
+          TriggerTransition = new global::PgSqlParser.TriggerTransition();
+        }
+        TriggerTransition.MergeFrom(other.TriggerTransition);
+        break;
+      case NodeOneofCase.JsonOutput:
+        if (JsonOutput == null) {
+          JsonOutput = new global::PgSqlParser.JsonOutput();
+        }
+        JsonOutput.MergeFrom(other.JsonOutput);
+        break;
+      case NodeOneofCase.JsonArgument:
+        if (JsonArgument == null) {
+          JsonArgument = new global::PgSqlParser.JsonArgument();
+        }
+        JsonArgument.MergeFrom(other.JsonArgument);
+        break;
+      case NodeOneofCase.JsonFuncExpr:
+        if (JsonFuncExpr == null) {
+          JsonFuncExpr = new global::PgSqlParser.JsonFuncExpr();
+        }
+        JsonFuncExpr.MergeFrom(other.JsonFuncExpr);
+        break;
+      case NodeOneofCase.JsonTablePathSpec:
+        if (JsonTablePathSpec == null) {
+          JsonTablePathSpec = new global::PgSqlParser.JsonTablePathSpec();
+        }
+        JsonTablePathSpec.MergeFrom(other.JsonTablePathSpec);
+        break;
+      case NodeOneofCase.JsonTable:
+        if (JsonTable == null) {
+          JsonTable = new global::PgSqlParser.JsonTable();
+        }
+        JsonTable.MergeFrom(other.JsonTable);
+        break;
+      case NodeOneofCase.JsonTableColumn:
+        if (JsonTableColumn == null) {
+          JsonTableColumn = new global::PgSqlParser.JsonTableColumn();
+        }
+        JsonTableColumn.MergeFrom(other.JsonTableColumn);
+        break;
+      case NodeOneofCase.JsonKeyValue:
+        if (JsonKeyValue == null) {
+          JsonKeyValue = new global::PgSqlParser.JsonKeyValue();
+        }
+        JsonKeyValue.MergeFrom(other.JsonKeyValue);
+        break;
+      case NodeOneofCase.JsonParseExpr:
+        if (JsonParseExpr == null) {
+          JsonParseExpr = new global::PgSqlParser.JsonParseExpr();
+        }
+        JsonParseExpr.MergeFrom(other.JsonParseExpr);
+        break;
+      case NodeOneofCase.JsonScalarExpr:
+        if (JsonScalarExpr == null) {
+          JsonScalarExpr = new global::PgSqlParser.JsonScalarExpr();
+        }
+        JsonScalarExpr.MergeFrom(other.JsonScalarExpr);
+        break;
+      case NodeOneofCase.JsonSerializeExpr:
+        if (JsonSerializeExpr == null) {
+          JsonSerializeExpr = new global::PgSqlParser.JsonSerializeExpr();
+        }
+        JsonSerializeExpr.MergeFrom(other.JsonSerializeExpr);
+        break;
+      case NodeOneofCase.JsonObjectConstructor:
+        if (JsonObjectConstructor == null) {
+          JsonObjectConstructor = new global::PgSqlParser.JsonObjectConstructor();
+        }
+        JsonObjectConstructor.MergeFrom(other.JsonObjectConstructor);
+        break;
+      case NodeOneofCase.JsonArrayConstructor:
+        if (JsonArrayConstructor == null) {
+          JsonArrayConstructor = new global::PgSqlParser.JsonArrayConstructor();
+        }
+        JsonArrayConstructor.MergeFrom(other.JsonArrayConstructor);
+        break;
+      case NodeOneofCase.JsonArrayQueryConstructor:
+        if (JsonArrayQueryConstructor == null) {
+          JsonArrayQueryConstructor = new global::PgSqlParser.JsonArrayQueryConstructor();
+        }
+        JsonArrayQueryConstructor.MergeFrom(other.JsonArrayQueryConstructor);
+        break;
+      case NodeOneofCase.JsonAggConstructor:
+        if (JsonAggConstructor == null) {
+          JsonAggConstructor = new global::PgSqlParser.JsonAggConstructor();
+        }
+        JsonAggConstructor.MergeFrom(other.JsonAggConstructor);
+        break;
+      case NodeOneofCase.JsonObjectAgg:
+        if (JsonObjectAgg == null) {
+          JsonObjectAgg = new global::PgSqlParser.JsonObjectAgg();
+        }
+        JsonObjectAgg.MergeFrom(other.JsonObjectAgg);
+        break;
+      case NodeOneofCase.JsonArrayAgg:
+        if (JsonArrayAgg == null) {
+          JsonArrayAgg = new global::PgSqlParser.JsonArrayAgg();
+        }
+        JsonArrayAgg.MergeFrom(other.JsonArrayAgg);
+        break;
+      case NodeOneofCase.RawStmt:
+        if (RawStmt == null) {
+          RawStmt = new global::PgSqlParser.RawStmt();
+        }
+        RawStmt.MergeFrom(other.RawStmt);
+        break;
+      case NodeOneofCase.InsertStmt:
+        if (InsertStmt == null) {
+          InsertStmt = new global::PgSqlParser.InsertStmt();
+        }
+        InsertStmt.MergeFrom(other.InsertStmt);
+        break;
+      case NodeOneofCase.DeleteStmt:
+        if (DeleteStmt == null) {
+          DeleteStmt = new global::PgSqlParser.DeleteStmt();
+        }
+        DeleteStmt.MergeFrom(other.DeleteStmt);
+        break;
+      case NodeOneofCase.UpdateStmt:
+        if (UpdateStmt == null) {
+          UpdateStmt = new global::PgSqlParser.UpdateStmt();
+        }
+        UpdateStmt.MergeFrom(other.UpdateStmt);
+        break;
+      case NodeOneofCase.MergeStmt:
+        if (MergeStmt == null) {
+          MergeStmt = new global::PgSqlParser.MergeStmt();
+        }
+        MergeStmt.MergeFrom(other.MergeStmt);
+        break;
+      case NodeOneofCase.SelectStmt:
+        if (SelectStmt == null) {
+          SelectStmt = new global::PgSqlParser.SelectStmt();
+        }
+        SelectStmt.MergeFrom(other.SelectStmt);
+        break;
+      case NodeOneofCase.SetOperationStmt:
+        if (SetOperationStmt == null) {
+          SetOperationStmt = new global::PgSqlParser.SetOperationStmt();
+        }
+        SetOperationStmt.MergeFrom(other.SetOperationStmt);
+        break;
+      case NodeOneofCase.ReturnStmt:
+        if (ReturnStmt == null) {
+          ReturnStmt = new global::PgSqlParser.ReturnStmt();
+        }
+        ReturnStmt.MergeFrom(other.ReturnStmt);
+        break;
+      case NodeOneofCase.PlassignStmt:
+        if (PlassignStmt == null) {
+          PlassignStmt = new global::PgSqlParser.PLAssignStmt();
+        }
+        PlassignStmt.MergeFrom(other.PlassignStmt);
+        break;
+      case NodeOneofCase.CreateSchemaStmt:
+        if (CreateSchemaStmt == null) {
+          CreateSchemaStmt = new global::PgSqlParser.CreateSchemaStmt();
+        }
+        CreateSchemaStmt.MergeFrom(other.CreateSchemaStmt);
+        break;
+      case NodeOneofCase.AlterTableStmt:
+        if (AlterTableStmt == null) {
+          AlterTableStmt = new global::PgSqlParser.AlterTableStmt();
+        }
+        AlterTableStmt.MergeFrom(other.AlterTableStmt);
+        break;
+      case NodeOneofCase.AlterTableCmd:
+        if (AlterTableCmd == null) {
+          AlterTableCmd = new global::PgSqlParser.AlterTableCmd();
+        }
+        AlterTableCmd.MergeFrom(other.AlterTableCmd);
+        break;
+      case NodeOneofCase.AtalterConstraint:
+        if (AtalterConstraint == null) {
+          AtalterConstraint = new global::PgSqlParser.ATAlterConstraint();
+        }
+        AtalterConstraint.MergeFrom(other.AtalterConstraint);
+        break;
+      case NodeOneofCase.ReplicaIdentityStmt:
+        if (ReplicaIdentityStmt == null) {
+          ReplicaIdentityStmt = new global::PgSqlParser.ReplicaIdentityStmt();
+        }
+        ReplicaIdentityStmt.MergeFrom(other.ReplicaIdentityStmt);
+        break;
+      case NodeOneofCase.AlterCollationStmt:
+        if (AlterCollationStmt == null) {
+          AlterCollationStmt = new global::PgSqlParser.AlterCollationStmt();
+        }
+        AlterCollationStmt.MergeFrom(other.AlterCollationStmt);
+        break;
+      case NodeOneofCase.AlterDomainStmt:
+        if (AlterDomainStmt == null) {
+          AlterDomainStmt = new global::PgSqlParser.AlterDomainStmt();
+        }
+        AlterDomainStmt.MergeFrom(other.AlterDomainStmt);
+        break;
+      case NodeOneofCase.GrantStmt:
+        if (GrantStmt == null) {
+          GrantStmt = new global::PgSqlParser.GrantStmt();
+        }
+        GrantStmt.MergeFrom(other.GrantStmt);
+        break;
+      case NodeOneofCase.ObjectWithArgs:
+        if (ObjectWithArgs == null) {
+          ObjectWithArgs = new global::PgSqlParser.ObjectWithArgs();
+        }
+        ObjectWithArgs.MergeFrom(other.ObjectWithArgs);
+        break;
+      case NodeOneofCase.AccessPriv:
+        if (AccessPriv == null) {
+          AccessPriv = new global::PgSqlParser.AccessPriv();
+        }
+        AccessPriv.MergeFrom(other.AccessPriv);
+        break;
+      case NodeOneofCase.GrantRoleStmt:
+        if (GrantRoleStmt == null) {
+          GrantRoleStmt = new global::PgSqlParser.GrantRoleStmt();
+        }
+        GrantRoleStmt.MergeFrom(other.GrantRoleStmt);
+        break;
+      case NodeOneofCase.AlterDefaultPrivilegesStmt:
+        if (AlterDefaultPrivilegesStmt == null) {
+          AlterDefaultPrivilegesStmt = new global::PgSqlParser.AlterDefaultPrivilegesStmt();
+        }
+        AlterDefaultPrivilegesStmt.MergeFrom(other.AlterDefaultPrivilegesStmt);
+        break;
+      case NodeOneofCase.CopyStmt:
+        if (CopyStmt == null) {
+          CopyStmt = new global::PgSqlParser.CopyStmt();
+        }
+        CopyStmt.MergeFrom(other.CopyStmt);
+        break;
+      case NodeOneofCase.VariableSetStmt:
+        if (VariableSetStmt == null) {
+          VariableSetStmt = new global::PgSqlParser.VariableSetStmt();
+        }
+        VariableSetStmt.MergeFrom(other.VariableSetStmt);
+        break;
+      case NodeOneofCase.VariableShowStmt:
+        if (VariableShowStmt == null) {
+          VariableShowStmt = new global::PgSqlParser.VariableShowStmt();
+        }
+        VariableShowStmt.MergeFrom(other.VariableShowStmt);
+        break;
+      case NodeOneofCase.CreateStmt:
+        if (CreateStmt == null) {
+          CreateStmt = new global::PgSqlParser.CreateStmt();
+        }
+        CreateStmt.MergeFrom(other.CreateStmt);
+        break;
+      case NodeOneofCase.Constraint:
+        if (Constraint == null) {
+          Constraint = new global::PgSqlParser.Constraint();
+        }
+        Constraint.MergeFrom(other.Constraint);
+        break;
+      case NodeOneofCase.CreateTableSpaceStmt:
+        if (CreateTableSpaceStmt == null) {
+          CreateTableSpaceStmt = new global::PgSqlParser.CreateTableSpaceStmt();
+        }
+        CreateTableSpaceStmt.MergeFrom(other.CreateTableSpaceStmt);
+        break;
+      case NodeOneofCase.DropTableSpaceStmt:
+        if (DropTableSpaceStmt == null) {
+          DropTableSpaceStmt = new global::PgSqlParser.DropTableSpaceStmt();
+        }
+        DropTableSpaceStmt.MergeFrom(other.DropTableSpaceStmt);
+        break;
+      case NodeOneofCase.AlterTableSpaceOptionsStmt:
+        if (AlterTableSpaceOptionsStmt == null) {
+          AlterTableSpaceOptionsStmt = new global::PgSqlParser.AlterTableSpaceOptionsStmt();
+        }
+        AlterTableSpaceOptionsStmt.MergeFrom(other.AlterTableSpaceOptionsStmt);
+        break;
+      case NodeOneofCase.AlterTableMoveAllStmt:
+        if (AlterTableMoveAllStmt == null) {
+          AlterTableMoveAllStmt = new global::PgSqlParser.AlterTableMoveAllStmt();
+        }
+        AlterTableMoveAllStmt.MergeFrom(other.AlterTableMoveAllStmt);
+        break;
+      case NodeOneofCase.CreateExtensionStmt:
+        if (CreateExtensionStmt == null) {
+          CreateExtensionStmt = new global::PgSqlParser.CreateExtensionStmt();
+        }
+        CreateExtensionStmt.MergeFrom(other.CreateExtensionStmt);
+        break;
+      case NodeOneofCase.AlterExtensionStmt:
+        if (AlterExtensionStmt == null) {
+          AlterExtensionStmt = new global::PgSqlParser.AlterExtensionStmt();
+        }
+        AlterExtensionStmt.MergeFrom(other.AlterExtensionStmt);
+        break;
+      case NodeOneofCase.AlterExtensionContentsStmt:
+        if (AlterExtensionContentsStmt == null) {
+          AlterExtensionContentsStmt = new global::PgSqlParser.AlterExtensionContentsStmt();
+        }
+        AlterExtensionContentsStmt.MergeFrom(other.AlterExtensionContentsStmt);
+        break;
+      case NodeOneofCase.CreateFdwStmt:
+        if (CreateFdwStmt == null) {
+          CreateFdwStmt = new global::PgSqlParser.CreateFdwStmt();
+        }
+        CreateFdwStmt.MergeFrom(other.CreateFdwStmt);
+        break;
+      case NodeOneofCase.AlterFdwStmt:
+        if (AlterFdwStmt == null) {
+          AlterFdwStmt = new global::PgSqlParser.AlterFdwStmt();
+        }
+        AlterFdwStmt.MergeFrom(other.AlterFdwStmt);
+        break;
+      case NodeOneofCase.CreateForeignServerStmt:
+        if (CreateForeignServerStmt == null) {
+          CreateForeignServerStmt = new global::PgSqlParser.CreateForeignServerStmt();
+        }
+        CreateForeignServerStmt.MergeFrom(other.CreateForeignServerStmt);
+        break;
+      case NodeOneofCase.AlterForeignServerStmt:
+        if (AlterForeignServerStmt == null) {
+          AlterForeignServerStmt = new global::PgSqlParser.AlterForeignServerStmt();
+        }
+        AlterForeignServerStmt.MergeFrom(other.AlterForeignServerStmt);
+        break;
+      case NodeOneofCase.CreateForeignTableStmt:
+        if (CreateForeignTableStmt == null) {
+          CreateForeignTableStmt = new global::PgSqlParser.CreateForeignTableStmt();
+        }
+        CreateForeignTableStmt.MergeFrom(other.CreateForeignTableStmt);
+        break;
+      case NodeOneofCase.CreateUserMappingStmt:
+        if (CreateUserMappingStmt == null) {
+          CreateUserMappingStmt = new global::PgSqlParser.CreateUserMappingStmt();
+        }
+        CreateUserMappingStmt.MergeFrom(other.CreateUserMappingStmt);
+        break;
+      case NodeOneofCase.AlterUserMappingStmt:
+        if (AlterUserMappingStmt == null) {
+          AlterUserMappingStmt = new global::PgSqlParser.AlterUserMappingStmt();
+        }
+        AlterUserMappingStmt.MergeFrom(other.AlterUserMappingStmt);
+        break;
+      case NodeOneofCase.DropUserMappingStmt:
+        if (DropUserMappingStmt == null) {
+          DropUserMappingStmt = new global::PgSqlParser.DropUserMappingStmt();
+        }
+        DropUserMappingStmt.MergeFrom(other.DropUserMappingStmt);
+        break;
+      case NodeOneofCase.ImportForeignSchemaStmt:
+        if (ImportForeignSchemaStmt == null) {
+          ImportForeignSchemaStmt = new global::PgSqlParser.ImportForeignSchemaStmt();
+        }
+        ImportForeignSchemaStmt.MergeFrom(other.ImportForeignSchemaStmt);
+        break;
+      case NodeOneofCase.CreatePolicyStmt:
+        if (CreatePolicyStmt == null) {
+          CreatePolicyStmt = new global::PgSqlParser.CreatePolicyStmt();
+        }
+        CreatePolicyStmt.MergeFrom(other.CreatePolicyStmt);
+        break;
+      case NodeOneofCase.AlterPolicyStmt:
+        if (AlterPolicyStmt == null) {
+          AlterPolicyStmt = new global::PgSqlParser.AlterPolicyStmt();
+        }
+        AlterPolicyStmt.MergeFrom(other.AlterPolicyStmt);
+        break;
+      case NodeOneofCase.CreateAmStmt:
+        if (CreateAmStmt == null) {
+          CreateAmStmt = new global::PgSqlParser.CreateAmStmt();
+        }
+        CreateAmStmt.MergeFrom(other.CreateAmStmt);
+        break;
+      case NodeOneofCase.CreateTrigStmt:
+        if (CreateTrigStmt == null) {
+          CreateTrigStmt = new global::PgSqlParser.CreateTrigStmt();
+        }
+        CreateTrigStmt.MergeFrom(other.CreateTrigStmt);
+        break;
+      case NodeOneofCase.CreateEventTrigStmt:
+        if (CreateEventTrigStmt == null) {
+          CreateEventTrigStmt = new global::PgSqlParser.CreateEventTrigStmt();
+        }
+        CreateEventTrigStmt.MergeFrom(other.CreateEventTrigStmt);
+        break;
+      case NodeOneofCase.AlterEventTrigStmt:
+        if (AlterEventTrigStmt == null) {
+          AlterEventTrigStmt = new global::PgSqlParser.AlterEventTrigStmt();
+        }
+        AlterEventTrigStmt.MergeFrom(other.AlterEventTrigStmt);
+        break;
+      case NodeOneofCase.CreatePlangStmt:
+        if (CreatePlangStmt == null) {
+          CreatePlangStmt = new global::PgSqlParser.CreatePLangStmt();
+        }
+        CreatePlangStmt.MergeFrom(other.CreatePlangStmt);
+        break;
+      case NodeOneofCase.CreateRoleStmt:
+        if (CreateRoleStmt == null) {
+          CreateRoleStmt = new global::PgSqlParser.CreateRoleStmt();
+        }
+        CreateRoleStmt.MergeFrom(other.CreateRoleStmt);
+        break;
+      case NodeOneofCase.AlterRoleStmt:
+        if (AlterRoleStmt == null) {
+          AlterRoleStmt = new global::PgSqlParser.AlterRoleStmt();
+        }
+        AlterRoleStmt.MergeFrom(other.AlterRoleStmt);
+        break;
+      case NodeOneofCase.AlterRoleSetStmt:
+        if (AlterRoleSetStmt == null) {
+          AlterRoleSetStmt = new global::PgSqlParser.AlterRoleSetStmt();
+        }
+        AlterRoleSetStmt.MergeFrom(other.AlterRoleSetStmt);
+        break;
+      case NodeOneofCase.DropRoleStmt:
+        if (DropRoleStmt == null) {
+          DropRoleStmt = new global::PgSqlParser.DropRoleStmt();
+        }
+        DropRoleStmt.MergeFrom(other.DropRoleStmt);
+        break;
+      case NodeOneofCase.CreateSeqStmt:
+        if (CreateSeqStmt == null) {
+          CreateSeqStmt = new global::PgSqlParser.CreateSeqStmt();
+        }
+        CreateSeqStmt.MergeFrom(other.CreateSeqStmt);
+        break;
+      case NodeOneofCase.AlterSeqStmt:
+        if (AlterSeqStmt == null) {
+          AlterSeqStmt = new global::PgSqlParser.AlterSeqStmt();
+        }
+        AlterSeqStmt.MergeFrom(other.AlterSeqStmt);
+        break;
+      case NodeOneofCase.DefineStmt:
+        if (DefineStmt == null) {
+          DefineStmt = new global::PgSqlParser.DefineStmt();
+        }
+        DefineStmt.MergeFrom(other.DefineStmt);
+        break;
+      case NodeOneofCase.CreateDomainStmt:
+        if (CreateDomainStmt == null) {
+          CreateDomainStmt = new global::PgSqlParser.CreateDomainStmt();
+        }
+        CreateDomainStmt.MergeFrom(other.CreateDomainStmt);
+        break;
+      case NodeOneofCase.CreateOpClassStmt:
+        if (CreateOpClassStmt == null) {
+          CreateOpClassStmt = new global::PgSqlParser.CreateOpClassStmt();
+        }
+        CreateOpClassStmt.MergeFrom(other.CreateOpClassStmt);
+        break;
+      case NodeOneofCase.CreateOpClassItem:
+        if (CreateOpClassItem == null) {
+          CreateOpClassItem = new global::PgSqlParser.CreateOpClassItem();
+        }
+        CreateOpClassItem.MergeFrom(other.CreateOpClassItem);
+        break;
+      case NodeOneofCase.CreateOpFamilyStmt:
+        if (CreateOpFamilyStmt == null) {
+          CreateOpFamilyStmt = new global::PgSqlParser.CreateOpFamilyStmt();
+        }
+        CreateOpFamilyStmt.MergeFrom(other.CreateOpFamilyStmt);
+        break;
+      case NodeOneofCase.AlterOpFamilyStmt:
+        if (AlterOpFamilyStmt == null) {
+          AlterOpFamilyStmt = new global::PgSqlParser.AlterOpFamilyStmt();
+        }
+        AlterOpFamilyStmt.MergeFrom(other.AlterOpFamilyStmt);
+        break;
+      case NodeOneofCase.DropStmt:
+        if (DropStmt == null) {
+          DropStmt = new global::PgSqlParser.DropStmt();
+        }
+        DropStmt.MergeFrom(other.DropStmt);
+        break;
+      case NodeOneofCase.TruncateStmt:
+        if (TruncateStmt == null) {
+          TruncateStmt = new global::PgSqlParser.TruncateStmt();
+        }
+        TruncateStmt.MergeFrom(other.TruncateStmt);
+        break;
+      case NodeOneofCase.CommentStmt:
+        if (CommentStmt == null) {
+          CommentStmt = new global::PgSqlParser.CommentStmt();
+        }
+        CommentStmt.MergeFrom(other.CommentStmt);
+        break;
+      case NodeOneofCase.SecLabelStmt:
+        if (SecLabelStmt == null) {
+          SecLabelStmt = new global::PgSqlParser.SecLabelStmt();
+        }
+        SecLabelStmt.MergeFrom(other.SecLabelStmt);
+        break;
+      case NodeOneofCase.DeclareCursorStmt:
+        if (DeclareCursorStmt == null) {
+          DeclareCursorStmt = new global::PgSqlParser.DeclareCursorStmt();
+        }
+        DeclareCursorStmt.MergeFrom(other.DeclareCursorStmt);
+        break;
+      case NodeOneofCase.ClosePortalStmt:
+        if (ClosePortalStmt == null) {
+          ClosePortalStmt = new global::PgSqlParser.ClosePortalStmt();
+        }
+        ClosePortalStmt.MergeFrom(other.ClosePortalStmt);
+        break;
+      case NodeOneofCase.FetchStmt:
+        if (FetchStmt == null) {
+          FetchStmt = new global::PgSqlParser.FetchStmt();
+        }
+        FetchStmt.MergeFrom(other.FetchStmt);
+        break;
+      case NodeOneofCase.IndexStmt:
+        if (IndexStmt == null) {
+          IndexStmt = new global::PgSqlParser.IndexStmt();
+        }
+        IndexStmt.MergeFrom(other.IndexStmt);
+        break;
+      case NodeOneofCase.CreateStatsStmt:
+        if (CreateStatsStmt == null) {
+          CreateStatsStmt = new global::PgSqlParser.CreateStatsStmt();
+        }
+        CreateStatsStmt.MergeFrom(other.CreateStatsStmt);
+        break;
+      case NodeOneofCase.StatsElem:
+        if (StatsElem == null) {
+          StatsElem = new global::PgSqlParser.StatsElem();
+        }
+        StatsElem.MergeFrom(other.StatsElem);
+        break;
+      case NodeOneofCase.AlterStatsStmt:
+        if (AlterStatsStmt == null) {
+          AlterStatsStmt = new global::PgSqlParser.AlterStatsStmt();
+        }
+        AlterStatsStmt.MergeFrom(other.AlterStatsStmt);
+        break;
+      case NodeOneofCase.CreateFunctionStmt:
+        if (CreateFunctionStmt == null) {
+          CreateFunctionStmt = new global::PgSqlParser.CreateFunctionStmt();
+        }
+        CreateFunctionStmt.MergeFrom(other.CreateFunctionStmt);
+        break;
+      case NodeOneofCase.FunctionParameter:
+        if (FunctionParameter == null) {
+          FunctionParameter = new global::PgSqlParser.FunctionParameter();
+        }
+        FunctionParameter.MergeFrom(other.FunctionParameter);
+        break;
+      case NodeOneofCase.AlterFunctionStmt:
+        if (AlterFunctionStmt == null) {
+          AlterFunctionStmt = new global::PgSqlParser.AlterFunctionStmt();
+        }
+        AlterFunctionStmt.MergeFrom(other.AlterFunctionStmt);
+        break;
+      case NodeOneofCase.DoStmt:
+        if (DoStmt == null) {
+          DoStmt = new global::PgSqlParser.DoStmt();
+        }
+        DoStmt.MergeFrom(other.DoStmt);
+        break;
+      case NodeOneofCase.InlineCodeBlock:
+        if (InlineCodeBlock == null) {
+          InlineCodeBlock = new global::PgSqlParser.InlineCodeBlock();
+        }
+        InlineCodeBlock.MergeFrom(other.InlineCodeBlock);
+        break;
+      case NodeOneofCase.CallStmt:
+        if (CallStmt == null) {
+          CallStmt = new global::PgSqlParser.CallStmt();
+        }
+        CallStmt.MergeFrom(other.CallStmt);
+        break;
+      case NodeOneofCase.CallContext:
+        if (CallContext == null) {
+          CallContext = new global::PgSqlParser.CallContext();
+        }
+        CallContext.MergeFrom(other.CallContext);
+        break;
+      case NodeOneofCase.RenameStmt:
+        if (RenameStmt == null) {
+          RenameStmt = new global::PgSqlParser.RenameStmt();
+        }
+        RenameStmt.MergeFrom(other.RenameStmt);
+        break;
+      case NodeOneofCase.AlterObjectDependsStmt:
+        if (AlterObjectDependsStmt == null) {
+          AlterObjectDependsStmt = new global::PgSqlParser.AlterObjectDependsStmt();
+        }
+        AlterObjectDependsStmt.MergeFrom(other.AlterObjectDependsStmt);
+        break;
+      case NodeOneofCase.AlterObjectSchemaStmt:
+        if (AlterObjectSchemaStmt == null) {
+          AlterObjectSchemaStmt = new global::PgSqlParser.AlterObjectSchemaStmt();
+        }
+        AlterObjectSchemaStmt.MergeFrom(other.AlterObjectSchemaStmt);
+        break;
+      case NodeOneofCase.AlterOwnerStmt:
+        if (AlterOwnerStmt == null) {
+          AlterOwnerStmt = new global::PgSqlParser.AlterOwnerStmt();
+        }
+        AlterOwnerStmt.MergeFrom(other.AlterOwnerStmt);
+        break;
+      case NodeOneofCase.AlterOperatorStmt:
+        if (AlterOperatorStmt == null) {
+          AlterOperatorStmt = new global::PgSqlParser.AlterOperatorStmt();
+        }
+        AlterOperatorStmt.MergeFrom(other.AlterOperatorStmt);
+        break;
+      case NodeOneofCase.AlterTypeStmt:
+        if (AlterTypeStmt == null) {
+          AlterTypeStmt = new global::PgSqlParser.AlterTypeStmt();
+        }
+        AlterTypeStmt.MergeFrom(other.AlterTypeStmt);
+        break;
+      case NodeOneofCase.RuleStmt:
+        if (RuleStmt == null) {
+          RuleStmt = new global::PgSqlParser.RuleStmt();
+        }
+        RuleStmt.MergeFrom(other.RuleStmt);
+        break;
+      case NodeOneofCase.NotifyStmt:
+        if (NotifyStmt == null) {
+          NotifyStmt = new global::PgSqlParser.NotifyStmt();
+        }
+        NotifyStmt.MergeFrom(other.NotifyStmt);
+        break;
+      case NodeOneofCase.ListenStmt:
+        if (ListenStmt == null) {
+          ListenStmt = new global::PgSqlParser.ListenStmt();
+        }
+        ListenStmt.MergeFrom(other.ListenStmt);
+        break;
+      case NodeOneofCase.UnlistenStmt:
+        if (UnlistenStmt == null) {
+          UnlistenStmt = new global::PgSqlParser.UnlistenStmt();
+        }
+        UnlistenStmt.MergeFrom(other.UnlistenStmt);
+        break;
+      case NodeOneofCase.TransactionStmt:
+        if (TransactionStmt == null) {
+          TransactionStmt = new global::PgSqlParser.TransactionStmt();
+        }
+        TransactionStmt.MergeFrom(other.TransactionStmt);
+        break;
+      case NodeOneofCase.CompositeTypeStmt:
+        if (CompositeTypeStmt == null) {
+          CompositeTypeStmt = new global::PgSqlParser.CompositeTypeStmt();
+        }
+        CompositeTypeStmt.MergeFrom(other.CompositeTypeStmt);
+        break;
+      case NodeOneofCase.CreateEnumStmt:
+        if (CreateEnumStmt == null) {
+          CreateEnumStmt = new global::PgSqlParser.CreateEnumStmt();
+        }
+        CreateEnumStmt.MergeFrom(other.CreateEnumStmt);
+        break;
+      case NodeOneofCase.CreateRangeStmt:
+        if (CreateRangeStmt == null) {
+          CreateRangeStmt = new global::PgSqlParser.CreateRangeStmt();
+        }
+        CreateRangeStmt.MergeFrom(other.CreateRangeStmt);
+        break;
+      case NodeOneofCase.AlterEnumStmt:
+        if (AlterEnumStmt == null) {
+          AlterEnumStmt = new global::PgSqlParser.AlterEnumStmt();
+        }
+        AlterEnumStmt.MergeFrom(other.AlterEnumStmt);
+        break;
+      case NodeOneofCase.ViewStmt:
+        if (ViewStmt == null) {
+          ViewStmt = new global::PgSqlParser.ViewStmt();
+        }
+        ViewStmt.MergeFrom(other.ViewStmt);
+        break;
+      case NodeOneofCase.LoadStmt:
+        if (LoadStmt == null) {
+          LoadStmt = new global::PgSqlParser.LoadStmt();
+        }
+        LoadStmt.MergeFrom(other.LoadStmt);
+        break;
+      case NodeOneofCase.CreatedbStmt:
+        if (CreatedbStmt == null) {
+          CreatedbStmt = new global::PgSqlParser.CreatedbStmt();
+        }
+        CreatedbStmt.MergeFrom(other.CreatedbStmt);
+        break;
+      case NodeOneofCase.AlterDatabaseStmt:
+        if (AlterDatabaseStmt == null) {
+          AlterDatabaseStmt = new global::PgSqlParser.AlterDatabaseStmt();
+        }
+        AlterDatabaseStmt.MergeFrom(other.AlterDatabaseStmt);
+        break;
+      case NodeOneofCase.AlterDatabaseRefreshCollStmt:
+        if (AlterDatabaseRefreshCollStmt == null) {
+          AlterDatabaseRefreshCollStmt = new global::PgSqlParser.AlterDatabaseRefreshCollStmt();
+        }
+        AlterDatabaseRefreshCollStmt.MergeFrom(other.AlterDatabaseRefreshCollStmt);
+        break;
+      case NodeOneofCase.AlterDatabaseSetStmt:
+        if (AlterDatabaseSetStmt == null) {
+          AlterDatabaseSetStmt = new global::PgSqlParser.AlterDatabaseSetStmt();
+        }
+        AlterDatabaseSetStmt.MergeFrom(other.AlterDatabaseSetStmt);
+        break;
+      case NodeOneofCase.DropdbStmt:
+        if (DropdbStmt == null) {
+          DropdbStmt = new global::PgSqlParser.DropdbStmt();
+        }
+        DropdbStmt.MergeFrom(other.DropdbStmt);
+        break;
+      case NodeOneofCase.AlterSystemStmt:
+        if (AlterSystemStmt == null) {
+          AlterSystemStmt = new global::PgSqlParser.AlterSystemStmt();
+        }
+        AlterSystemStmt.MergeFrom(other.AlterSystemStmt);
+        break;
+      case NodeOneofCase.ClusterStmt:
+        if (ClusterStmt == null) {
+          ClusterStmt = new global::PgSqlParser.ClusterStmt();
+        }
+        ClusterStmt.MergeFrom(other.ClusterStmt);
+        break;
+      case NodeOneofCase.VacuumStmt:
+        if (VacuumStmt == null) {
+          VacuumStmt = new global::PgSqlParser.VacuumStmt();
+        }
+        VacuumStmt.MergeFrom(other.VacuumStmt);
+        break;
+      case NodeOneofCase.VacuumRelation:
+        if (VacuumRelation == null) {
+          VacuumRelation = new global::PgSqlParser.VacuumRelation();
+        }
+        VacuumRelation.MergeFrom(other.VacuumRelation);
+        break;
+      case NodeOneofCase.ExplainStmt:
+        if (ExplainStmt == null) {
+          ExplainStmt = new global::PgSqlParser.ExplainStmt();
+        }
+        ExplainStmt.MergeFrom(other.ExplainStmt);
+        break;
+      case NodeOneofCase.CreateTableAsStmt:
+        if (CreateTableAsStmt == null) {
+          CreateTableAsStmt = new global::PgSqlParser.CreateTableAsStmt();
+        }
+        CreateTableAsStmt.MergeFrom(other.CreateTableAsStmt);
+        break;
+      case NodeOneofCase.RefreshMatViewStmt:
+        if (RefreshMatViewStmt == null) {
+          RefreshMatViewStmt = new global::PgSqlParser.RefreshMatViewStmt();
+        }
+        RefreshMatViewStmt.MergeFrom(other.RefreshMatViewStmt);
+        break;
+      case NodeOneofCase.CheckPointStmt:
+        if (CheckPointStmt == null) {
+          CheckPointStmt = new global::PgSqlParser.CheckPointStmt();
+        }
+        CheckPointStmt.MergeFrom(other.CheckPointStmt);
+        break;
+      case NodeOneofCase.DiscardStmt:
+        if (DiscardStmt == null) {
+          DiscardStmt = new global::PgSqlParser.DiscardStmt();
+        }
+        DiscardStmt.MergeFrom(other.DiscardStmt);
+        break;
+      case NodeOneofCase.LockStmt:
+        if (LockStmt == null) {
+          LockStmt = new global::PgSqlParser.LockStmt();
+        }
+        LockStmt.MergeFrom(other.LockStmt);
+        break;
+      case NodeOneofCase.ConstraintsSetStmt:
+        if (ConstraintsSetStmt == null) {
+          ConstraintsSetStmt = new global::PgSqlParser.ConstraintsSetStmt();
+        }
+        ConstraintsSetStmt.MergeFrom(other.ConstraintsSetStmt);
+        break;
+      case NodeOneofCase.ReindexStmt:
+        if (ReindexStmt == null) {
+          ReindexStmt = new global::PgSqlParser.ReindexStmt();
+        }
+        ReindexStmt.MergeFrom(other.ReindexStmt);
+        break;
+      case NodeOneofCase.CreateConversionStmt:
+        if (CreateConversionStmt == null) {
+          CreateConversionStmt = new global::PgSqlParser.CreateConversionStmt();
+        }
+        CreateConversionStmt.MergeFrom(other.CreateConversionStmt);
+        break;
+      case NodeOneofCase.CreateCastStmt:
+        if (CreateCastStmt == null) {
+          CreateCastStmt = new global::PgSqlParser.CreateCastStmt();
+        }
+        CreateCastStmt.MergeFrom(other.CreateCastStmt);
+        break;
+      case NodeOneofCase.CreateTransformStmt:
+        if (CreateTransformStmt == null) {
+          CreateTransformStmt = new global::PgSqlParser.CreateTransformStmt();
+        }
+        CreateTransformStmt.MergeFrom(other.CreateTransformStmt);
+        break;
+      case NodeOneofCase.PrepareStmt:
+        if (PrepareStmt == null) {
+          PrepareStmt = new global::PgSqlParser.PrepareStmt();
+        }
+        PrepareStmt.MergeFrom(other.PrepareStmt);
+        break;
+      case NodeOneofCase.ExecuteStmt:
+        if (ExecuteStmt == null) {
+          ExecuteStmt = new global::PgSqlParser.ExecuteStmt();
+        }
+        ExecuteStmt.MergeFrom(other.ExecuteStmt);
+        break;
+      case NodeOneofCase.DeallocateStmt:
+        if (DeallocateStmt == null) {
+          DeallocateStmt = new global::PgSqlParser.DeallocateStmt();
+        }
+        DeallocateStmt.MergeFrom(other.DeallocateStmt);
+        break;
+      case NodeOneofCase.DropOwnedStmt:
+        if (DropOwnedStmt == null) {
+          DropOwnedStmt = new global::PgSqlParser.DropOwnedStmt();
+        }
+        DropOwnedStmt.MergeFrom(other.DropOwnedStmt);
+        break;
+      case NodeOneofCase.ReassignOwnedStmt:
+        if (ReassignOwnedStmt == null) {
+          ReassignOwnedStmt = new global::PgSqlParser.ReassignOwnedStmt();
+        }
+        ReassignOwnedStmt.MergeFrom(other.ReassignOwnedStmt);
+        break;
+      case NodeOneofCase.AlterTsdictionaryStmt:
+        if (AlterTsdictionaryStmt == null) {
+          AlterTsdictionaryStmt = new global::PgSqlParser.AlterTSDictionaryStmt();
+        }
+        AlterTsdictionaryStmt.MergeFrom(other.AlterTsdictionaryStmt);
+        break;
+      case NodeOneofCase.AlterTsconfigurationStmt:
+        if (AlterTsconfigurationStmt == null) {
+          AlterTsconfigurationStmt = new global::PgSqlParser.AlterTSConfigurationStmt();
+        }
+        AlterTsconfigurationStmt.MergeFrom(other.AlterTsconfigurationStmt);
+        break;
+      case NodeOneofCase.PublicationTable:
+        if (PublicationTable == null) {
+          PublicationTable = new global::PgSqlParser.PublicationTable();
+        }
+        PublicationTable.MergeFrom(other.PublicationTable);
+        break;
+      case NodeOneofCase.PublicationObjSpec:
+        if (PublicationObjSpec == null) {
+          PublicationObjSpec = new global::PgSqlParser.PublicationObjSpec();
+        }
+        PublicationObjSpec.MergeFrom(other.PublicationObjSpec);
+        break;
+      case NodeOneofCase.CreatePublicationStmt:
+        if (CreatePublicationStmt == null) {
+          CreatePublicationStmt = new global::PgSqlParser.CreatePublicationStmt();
+        }
+        CreatePublicationStmt.MergeFrom(other.CreatePublicationStmt);
+        break;
+      case NodeOneofCase.AlterPublicationStmt:
+        if (AlterPublicationStmt == null) {
+          AlterPublicationStmt = new global::PgSqlParser.AlterPublicationStmt();
+        }
+        AlterPublicationStmt.MergeFrom(other.AlterPublicationStmt);
+        break;
+      case NodeOneofCase.CreateSubscriptionStmt:
+        if (CreateSubscriptionStmt == null) {
+          CreateSubscriptionStmt = new global::PgSqlParser.CreateSubscriptionStmt();
+        }
+        CreateSubscriptionStmt.MergeFrom(other.CreateSubscriptionStmt);
+        break;
+      case NodeOneofCase.AlterSubscriptionStmt:
+        if (AlterSubscriptionStmt == null) {
+          AlterSubscriptionStmt = new global::PgSqlParser.AlterSubscriptionStmt();
+        }
+        AlterSubscriptionStmt.MergeFrom(other.AlterSubscriptionStmt);
+        break;
+      case NodeOneofCase.DropSubscriptionStmt:
+        if (DropSubscriptionStmt == null) {
+          DropSubscriptionStmt = new global::PgSqlParser.DropSubscriptionStmt();
+        }
+        DropSubscriptionStmt.MergeFrom(other.DropSubscriptionStmt);
+        break;
+      case NodeOneofCase.Integer:
+        if (Integer == null) {
+          Integer = new global::PgSqlParser.Integer();
+        }
+        Integer.MergeFrom(other.Integer);
+        break;
+      case NodeOneofCase.Float:
+        if (Float == null) {
+          Float = new global::PgSqlParser.Float();
+        }
+        Float.MergeFrom(other.Float);
+        break;
+      case NodeOneofCase.Boolean:
+        if (Boolean == null) {
+          Boolean = new global::PgSqlParser.Boolean();
+        }
+        Boolean.MergeFrom(other.Boolean);
+        break;
+      case NodeOneofCase.String:
+        if (String == null) {
+          String = new global::PgSqlParser.String();
+        }
+        String.MergeFrom(other.String);
+        break;
+      case NodeOneofCase.BitString:
+        if (BitString == null) {
+          BitString = new global::PgSqlParser.BitString();
+        }
+        BitString.MergeFrom(other.BitString);
+        break;
+      case NodeOneofCase.List:
+        if (List == null) {
+          List = new global::PgSqlParser.List();
+        }
+        List.MergeFrom(other.List);
+        break;
+      case NodeOneofCase.IntList:
+        if (IntList == null) {
+          IntList = new global::PgSqlParser.IntList();
+        }
+        IntList.MergeFrom(other.IntList);
+        break;
+      case NodeOneofCase.OidList:
+        if (OidList == null) {
+          OidList = new global::PgSqlParser.OidList();
+        }
+        OidList.MergeFrom(other.OidList);
+        break;
+      case NodeOneofCase.AConst:
+        if (AConst == null) {
+          AConst = new global::PgSqlParser.A_Const();
+        }
+        AConst.MergeFrom(other.AConst);
+        break;
+    }
+
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
   }
 }
 #endregion

@@ -299,7 +299,7 @@ namespace PgSqlParser {
 
     /// <summary>Field number for the "kind" field.</summary>
     public const int KindFieldNumber = 1;
-    private global::PgSqlParser.WCOKind kind_ = global::PgSqlParser.WCOKind.WcoKindUnspecified;
+    private global::PgSqlParser.WCOKind kind_ = global::PgSqlParser.WCOKind.Undefined;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::PgSqlParser.WCOKind Kind {
       get { return kind_; }
@@ -378,8 +378,8 @@ namespace PgSqlParser {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      // WcoKindUnspecified acts as the zero default. It is never hashed, written or merged.
-      if (Kind != global::PgSqlParser.WCOKind.WcoKindUnspecified) hash ^= Kind.GetHashCode();
+      // Undefined acts as the zero default. It is never hashed, written or merged.
+      if (Kind != global::PgSqlParser.WCOKind.Undefined) hash ^= Kind.GetHashCode();
       if (Relname.Length != 0) hash ^= Relname.GetHashCode();
       if (Polname.Length != 0) hash ^= Polname.GetHashCode();
       if (qual_ != null) hash ^= Qual.GetHashCode();
@@ -402,7 +402,7 @@ namespace PgSqlParser {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (Kind != global::PgSqlParser.WCOKind.WcoKindUnspecified) {
+      if (Kind != global::PgSqlParser.WCOKind.Undefined) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Kind);
       }
@@ -430,7 +430,7 @@ namespace PgSqlParser {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Kind != global::PgSqlParser.WCOKind.WcoKindUnspecified) {
+      if (Kind != global::PgSqlParser.WCOKind.Undefined) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Kind);
       }
       if (Relname.Length != 0) {
@@ -461,7 +461,7 @@ namespace PgSqlParser {
       }
       // Only non-default values overwrite. A merge can set Cascaded to true but never back to
       // false, and cannot clear Relname or Polname to "".
-      if (other.Kind != global::PgSqlParser.WCOKind.WcoKindUnspecified) {
+      if (other.Kind != global::PgSqlParser.WCOKind.Undefined) {
         Kind = other.Kind;
       }
       if (other.Relname.Length != 0) {

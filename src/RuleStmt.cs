@@ -93,7 +93,7 @@ namespace PgSqlParser {
 
     /// <summary>Field number for the "event" field.</summary>
     public const int EventFieldNumber = 4;
-    private global::PgSqlParser.CmdType event_ = global::PgSqlParser.CmdType.Unknown;
+    private global::PgSqlParser.CmdType event_ = global::PgSqlParser.CmdType.Undefined;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::PgSqlParser.CmdType Event {
       get { return event_; }
@@ -174,7 +174,7 @@ namespace PgSqlParser {
       if (relation_ != null) hash ^= Relation.GetHashCode();
       if (Rulename.Length != 0) hash ^= Rulename.GetHashCode();
       if (whereClause_ != null) hash ^= WhereClause.GetHashCode();
-      if (Event != global::PgSqlParser.CmdType.Unknown) hash ^= Event.GetHashCode();
+      if (Event != global::PgSqlParser.CmdType.Undefined) hash ^= Event.GetHashCode();
       if (Instead != false) hash ^= Instead.GetHashCode();
       // The list hash is mixed in even when empty. That is consistent, because every empty list
       // hashes alike.
@@ -200,7 +200,7 @@ namespace PgSqlParser {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Fields are written in field-number order, and a field holding its default value (null,
-      // empty string, Unknown, false) is skipped. An empty message therefore writes only its
+      // empty string, Undefined, false) is skipped. An empty message therefore writes only its
       // unknown fields, possibly nothing.
       if (relation_ != null) {
         output.WriteRawTag(10);
@@ -214,7 +214,7 @@ namespace PgSqlParser {
         output.WriteRawTag(26);
         output.WriteMessage(WhereClause);
       }
-      if (Event != global::PgSqlParser.CmdType.Unknown) {
+      if (Event != global::PgSqlParser.CmdType.Undefined) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Event);
       }
@@ -249,7 +249,7 @@ namespace PgSqlParser {
       if (whereClause_ != null) {
         size += 1 + pb::CodedOutputStream.ComputeMessageSize(WhereClause);
       }
-      if (Event != global::PgSqlParser.CmdType.Unknown) {
+      if (Event != global::PgSqlParser.CmdType.Undefined) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Event);
       }
       if (Instead != false) {
@@ -289,7 +289,7 @@ namespace PgSqlParser {
         }
         WhereClause.MergeFrom(other.WhereClause);
       }
-      if (other.Event != global::PgSqlParser.CmdType.Unknown) {
+      if (other.Event != global::PgSqlParser.CmdType.Undefined) {
         Event = other.Event;
       }
       if (other.Instead != false) {
