@@ -1,0 +1,50 @@
+using System.Collections;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using PgSqlParser;
+
+namespace PgQueryGeneric.Parser {
+  /// <summary>
+  /// Appends a suffix to every name that denotes a relation: table names (RangeVar), CTE names, table
+  /// aliases, and the relation part of each column reference, so that the statement stays consistent.
+  /// </summary>
+  public class IdentifierRenamer {
+    /// <summary>Returns a renamed deep copy of <paramref name="stmt"/>, which is left as it was.</summary>
+    public RawStmt Rename(RawStmt stmt, string suffix) {
+      var copy = stmt.Clone();
+      Rename((IMessage)copy, suffix);
+      return copy;
+    }
+
+    private static void Rename(IMessage message, string suffix) {
+      switch (message) {
+        case RangeVar rangeVar:
+          rangeVar.Relname += suffix;
+          break;
+        case CommonTableExpr cte:
+          cte.Ctename += suffix;
+          break;
+        case Alias alias:
+          alias.Aliasname += suffix;
+          break;
+        case ColumnRef columnRef when columnRef.Fields.Count > 1:
+          // The name just before the column name (or *) is the relation's.
+          columnRef.Fields[columnRef.Fields.Count - 2].String.Sval += suffix;
+          break;
+      }
+      foreach (var field in message.Descriptor.Fields.InDeclarationOrder()) {
+        if (field.FieldType != FieldType.Message) {
+          continue;
+        }
+        var value = field.Accessor.GetValue(message);
+        if (field.IsRepeated) {
+          foreach (IMessage item in (IList)value) {
+            Rename(item, suffix);
+          }
+        } else if (value is IMessage child) {
+          Rename(child, suffix);
+        }
+      }
+    }
+  }
+}
