@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.Json.Nodes;
 using Google.Protobuf;
@@ -106,18 +105,20 @@ namespace PgQuery {
       if (node is not JsonObject members) {
         return;
       }
-      foreach (var (name, value) in members.ToList()) {
-        if (value is JsonObject fields && name is "InsertStmt" or "UpdateStmt" or "DeleteStmt") {
-          if (toEngine && fields["returningClause"]?["exprs"] is JsonNode exprs) {
-            fields["returningList"] = exprs.DeepClone();
-          } else if (!toEngine && fields["returningList"] is JsonNode list) {
-            fields["returningClause"] = new JsonObject { ["exprs"] = list.DeepClone() };
-          }
-        } else if (value is JsonObject clause && name == "MergeWhenClause") {
-          if (toEngine) {
-            clause["matched"] = (string)clause["matchKind"] == "MERGE_WHEN_MATCHED";
-          } else {
-            clause["matchKind"] = (bool?)clause["matched"] == true ? "MERGE_WHEN_MATCHED" : "MERGE_WHEN_NOT_MATCHED_BY_TARGET";
+      foreach (var (name, value) in members) {
+        if (value is JsonObject fields) {
+          if (name is "InsertStmt" or "UpdateStmt" or "DeleteStmt") {
+            if (toEngine && fields["returningClause"]?["exprs"] is JsonNode exprs) {
+              fields["returningList"] = exprs.DeepClone();
+            } else if (!toEngine && fields["returningList"] is JsonNode list) {
+              fields["returningClause"] = new JsonObject { ["exprs"] = list.DeepClone() };
+            }
+          } else if (name == "MergeWhenClause") {
+            if (toEngine) {
+              fields["matched"] = (string)fields["matchKind"] == "MERGE_WHEN_MATCHED";
+            } else {
+              fields["matchKind"] = (bool?)fields["matched"] == true ? "MERGE_WHEN_MATCHED" : "MERGE_WHEN_NOT_MATCHED_BY_TARGET";
+            }
           }
         }
         Bridge(value, toEngine);

@@ -12,11 +12,11 @@ namespace PgQueryGeneric.Parser {
     /// <summary>Returns a renamed deep copy of <paramref name="stmt"/>, which is left as it was.</summary>
     public RawStmt Rename(RawStmt stmt, string suffix) {
       var copy = stmt.Clone();
-      Rename((IMessage)copy, suffix);
+      AppendSuffix(copy, suffix);
       return copy;
     }
 
-    private static void Rename(IMessage message, string suffix) {
+    private static void AppendSuffix(IMessage message, string suffix) {
       switch (message) {
         case RangeVar rangeVar:
           rangeVar.Relname += suffix;
@@ -39,10 +39,10 @@ namespace PgQueryGeneric.Parser {
         var value = field.Accessor.GetValue(message);
         if (field.IsRepeated) {
           foreach (IMessage item in (IList)value) {
-            Rename(item, suffix);
+            AppendSuffix(item, suffix);
           }
         } else if (value is IMessage child) {
-          Rename(child, suffix);
+          AppendSuffix(child, suffix);
         }
       }
     }
