@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.Json.Nodes;
 using Google.Protobuf;
@@ -24,8 +25,9 @@ namespace PgQuery {
     }
 
     [StructLayout(LayoutKind.Sequential)]
-    private struct PgQueryParseResult {
-      public IntPtr ParseTree, StderrBuffer, Error;
+    private struct PgQueryProtobufParseResult {
+      public PgQueryProtobuf ParseTree;
+      public IntPtr StderrBuffer, Error;
     }
 
     [StructLayout(LayoutKind.Sequential)]
@@ -34,10 +36,10 @@ namespace PgQuery {
     }
 
     [DllImport("pg_query")]
-    private static extern PgQueryParseResult pg_query_parse([MarshalAs(UnmanagedType.LPUTF8Str)] string input);
+    private static extern PgQueryProtobufParseResult pg_query_parse_protobuf([MarshalAs(UnmanagedType.LPUTF8Str)] string input);
 
     [DllImport("pg_query")]
-    private static extern void pg_query_free_parse_result(PgQueryParseResult result);
+    private static extern void pg_query_free_protobuf_parse_result(PgQueryProtobufParseResult result);
 
     [DllImport("pg_query")]
     private static extern PgQueryDeparseResult pg_query_deparse_protobuf(PgQueryProtobuf parseTree);
@@ -50,14 +52,16 @@ namespace PgQuery {
 
     /// <summary>Parses SQL text into the project's tree; an engine error throws.</summary>
     internal static PgSqlParser.ParseResult Parse(string sql) {
-      var result = pg_query_parse(sql);
+      var result = pg_query_parse_protobuf(sql);
       try {
         ThrowOnError(result.Error);
-        var json = JsonNode.Parse(Marshal.PtrToStringUTF8(result.ParseTree));
+        var bytes = new byte[(int)result.ParseTree.Len];
+        Marshal.Copy(result.ParseTree.Data, bytes, 0, bytes.Length);
+        var json = JsonNode.Parse(JsonFormatter.Default.Format(ParseResult.Parser.ParseFrom(bytes)));
         Bridge(json, toEngine: false);
         return IgnoringUnknownFields.Parse<PgSqlParser.ParseResult>(json.ToJsonString());
       } finally {
-        pg_query_free_parse_result(result);
+        pg_query_free_protobuf_parse_result(result);
       }
     }
 
@@ -91,9 +95,12 @@ namespace PgQuery {
     }
 
     /// <summary>
-    /// Carries across the fields that user SQL reaches and that the editions name differently:
-    /// returningList (15) and returningClause.exprs (18) of InsertStmt, UpdateStmt and DeleteStmt, and
-    /// MergeWhenClause matched (15) and matchKind (18). The other edition's name is left behind, and
+    /// Carries across the fields that user SQL reaches and that the editions write differently:
+    /// returningList (15) and returningClause.exprs (18) of InsertStmt, UpdateStmt and DeleteStmt,
+    /// MergeWhenClause matched (15) and matchKind (18), the strategy of a PartitionSpec (CreateStmt's
+    /// partspec) as "range" (15) and PARTITION_STRATEGY_RANGE (18), AlterStatsStmt stxstattarget as a
+    /// number (15; -1 is the default) and as an Integer node (18; none is the default), and GrantRoleStmt
+    /// admin_opt (15) and an "admin" DefElem in opt (18). The other edition's name is left behind, and
     /// the reader on that side ignores it as unknown.
     /// </summary>
     private static void Bridge(JsonNode node, bool toEngine) {
@@ -118,6 +125,29 @@ namespace PgQuery {
               fields["matched"] = (string)fields["matchKind"] == "MERGE_WHEN_MATCHED";
             } else {
               fields["matchKind"] = (bool?)fields["matched"] == true ? "MERGE_WHEN_MATCHED" : "MERGE_WHEN_NOT_MATCHED_BY_TARGET";
+            }
+          } else if (name is "PartitionSpec" or "partspec") {
+            if (toEngine) {
+              fields["strategy"] = ((string)fields["strategy"])?.Replace("PARTITION_STRATEGY_", "").ToLowerInvariant();
+            } else {
+              fields["strategy"] = "PARTITION_STRATEGY_" + ((string)fields["strategy"]).ToUpperInvariant();
+            }
+          } else if (name == "AlterStatsStmt") {
+            if (toEngine) {
+              var target = fields["stxstattarget"];
+              fields["stxstattarget"] = target is null ? -1 : (int?)target["Integer"]?["ival"] ?? 0;
+            } else {
+              fields["stxstattarget"] = new JsonObject { ["Integer"] = new JsonObject { ["ival"] = (int?)fields["stxstattarget"] ?? 0 } };
+            }
+          } else if (name == "GrantRoleStmt") {
+            var isGrant = (bool?)fields["is_grant"] == true;
+            if (toEngine) {
+              fields["admin_opt"] = fields["opt"] is JsonArray options && options.Any(option =>
+                  (string)option["DefElem"]?["defname"] == "admin"
+                  && (!isGrant || (bool?)option["DefElem"]["arg"]?["Boolean"]?["boolval"] == true));
+            } else if ((bool?)fields["admin_opt"] == true) {
+              var admin = new JsonObject { ["defname"] = "admin", ["arg"] = new JsonObject { ["Boolean"] = new JsonObject { ["boolval"] = isGrant } } };
+              fields["opt"] = new JsonArray(new JsonObject { ["DefElem"] = admin });
             }
           }
         }

@@ -7,6 +7,8 @@ namespace PgQueryGeneric.Parser {
   /// <summary>
   /// Appends a suffix to every name that denotes a relation: table names (RangeVar), CTE names, table
   /// aliases, and the relation part of each column reference, so that the statement stays consistent.
+  /// The pseudo-relations excluded (ON CONFLICT), old and new (rules, triggers) are not relations and
+  /// keep their names.
   /// </summary>
   public class IdentifierRenamer {
     /// <summary>Returns a renamed deep copy of <paramref name="stmt"/>, which is left as it was.</summary>
@@ -29,7 +31,10 @@ namespace PgQueryGeneric.Parser {
           break;
         case ColumnRef columnRef when columnRef.Fields.Count > 1:
           // The name just before the column name (or *) is the relation's.
-          columnRef.Fields[columnRef.Fields.Count - 2].String.Sval += suffix;
+          var relation = columnRef.Fields[columnRef.Fields.Count - 2].String;
+          if (relation.Sval is not ("excluded" or "old" or "new")) {
+            relation.Sval += suffix;
+          }
           break;
       }
       foreach (var field in message.Descriptor.Fields.InDeclarationOrder()) {

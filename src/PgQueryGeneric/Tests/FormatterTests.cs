@@ -39,6 +39,36 @@ namespace PgQueryGeneric.Tests
             Assert.Equal(sql, formatter.Deparse(merge));
         }
 
+        [Theory]
+        [InlineData("SELECT -5, b::int[] FROM t")]
+        [InlineData("CREATE TABLE p (a int, b date) PARTITION BY range(b)")]
+        [InlineData("CREATE TABLE p (a int, b date) PARTITION BY list(b)")]
+        [InlineData("CREATE TABLE p (a int, b date) PARTITION BY hash(b)")]
+        [InlineData("ALTER STATISTICS st SET STATISTICS 100")]
+        [InlineData("GRANT r TO u WITH ADMIN OPTION")]
+        [InlineData("REVOKE ADMIN OPTION FOR r FROM u")]
+        public void FieldsTheEditionsWriteDifferentlyDeparseBack(string sql)
+        {
+            Assert.Equal(sql, formatter.Deparse(Parser.Parse(sql).Stmts[0]));
+        }
+
+        [Fact]
+        public void ParseGivesTheEighteenthEditionsValues()
+        {
+            var stmts = Parser.Parse("SELECT -5; CREATE TABLE p (b date) PARTITION BY range(b); " +
+                "ALTER STATISTICS st SET STATISTICS 100; GRANT r TO u WITH ADMIN OPTION; REVOKE ADMIN OPTION FOR r FROM u").Stmts;
+
+            Assert.Equal(-5, stmts[0].Stmt.SelectStmt.TargetList[0].ResTarget.Val.AConst.Ival.Ival);
+            Assert.Equal(PartitionStrategy.Range, stmts[1].Stmt.CreateStmt.Partspec.Strategy);
+            Assert.Equal(100, stmts[2].Stmt.AlterStatsStmt.Stxstattarget.Integer.Ival);
+            var grant = stmts[3].Stmt.GrantRoleStmt.Opt[0].DefElem;
+            Assert.Equal("admin", grant.Defname);
+            Assert.True(grant.Arg.Boolean.Boolval);
+            var revoke = stmts[4].Stmt.GrantRoleStmt.Opt[0].DefElem;
+            Assert.Equal("admin", revoke.Defname);
+            Assert.False(revoke.Arg.Boolean.Boolval);
+        }
+
         [Fact]
         public void RawStmtWithNoStatementFailsWithTheEnginesError()
         {

@@ -36,6 +36,10 @@ namespace PgQueryGeneric.Tests
                 Rename("WITH w AS (SELECT * FROM a x JOIN b ON x.id = b.id) SELECT w.*, (SELECT max(c.v) FROM c) FROM w WHERE id > 0"));
             Assert.Equal("INSERT INTO t_x (id) SELECT s_x.id FROM s_x", Rename("INSERT INTO t (id) SELECT s.id FROM s"));
             Assert.Equal("DELETE FROM t_x d_x WHERE d_x.id = 1", Rename("DELETE FROM t d WHERE d.id = 1"));
+            Assert.Equal("INSERT INTO t_x AS a_x (k) VALUES (1) ON CONFLICT (k) DO UPDATE SET v = excluded.v",
+                Rename("INSERT INTO t AS a (k) VALUES (1) ON CONFLICT (k) DO UPDATE SET v = excluded.v"));
+            Assert.Equal("CREATE RULE r AS ON DELETE TO t_x DO INSTEAD UPDATE t_x SET v = 0 WHERE k = old.k",
+                Rename("CREATE RULE r AS ON DELETE TO t DO INSTEAD UPDATE t SET v = 0 WHERE k = old.k"));
         }
 
         [Fact]
