@@ -57,9 +57,7 @@ namespace PgQuery {
         ThrowOnError(result.Error);
         var bytes = new byte[(int)result.ParseTree.Len];
         Marshal.Copy(result.ParseTree.Data, bytes, 0, bytes.Length);
-        var json = JsonNode.Parse(JsonFormatter.Default.Format(ParseResult.Parser.ParseFrom(bytes)));
-        Bridge(json, toEngine: false);
-        return IgnoringUnknownFields.Parse<PgSqlParser.ParseResult>(json.ToJsonString());
+        return Cross<PgSqlParser.ParseResult>(ParseResult.Parser.ParseFrom(bytes), toEngine: false);
       } finally {
         pg_query_free_protobuf_parse_result(result);
       }
@@ -67,9 +65,7 @@ namespace PgQuery {
 
     /// <summary>Deparses a tree of the project's into SQL text; an engine error throws.</summary>
     internal static string Deparse(PgSqlParser.ParseResult tree) {
-      var json = JsonNode.Parse(JsonFormatter.Default.Format(tree));
-      Bridge(json, toEngine: true);
-      var bytes = IgnoringUnknownFields.Parse<ParseResult>(json.ToJsonString()).ToByteArray();
+      var bytes = Cross<ParseResult>(tree, toEngine: true).ToByteArray();
       var data = Marshal.AllocHGlobal(bytes.Length);
       try {
         Marshal.Copy(bytes, 0, data, bytes.Length);
@@ -83,6 +79,13 @@ namespace PgQuery {
       } finally {
         Marshal.FreeHGlobal(data);
       }
+    }
+
+    /// <summary>Carries a tree of one edition over to the other as JSON, through <see cref="Bridge"/>.</summary>
+    private static T Cross<T>(IMessage tree, bool toEngine) where T : IMessage, new() {
+      var json = JsonNode.Parse(JsonFormatter.Default.Format(tree));
+      Bridge(json, toEngine);
+      return IgnoringUnknownFields.Parse<T>(json.ToJsonString());
     }
 
     private static void ThrowOnError(IntPtr errorPointer) {
