@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using Google.Protobuf;
 
@@ -47,8 +48,13 @@ namespace PgQuery {
     [DllImport("pg_query")]
     private static extern void pg_query_free_deparse_result(PgQueryDeparseResult result);
 
+    // A tree is read from the wire with protobuf's usual nesting limit of 100 messages, the limit that
+    // ParseResult.Parser keeps too. Its JSON nests deeper, as each list adds a level, and must not be
+    // stopped by the JSON readers' smaller defaults.
+    private const int JsonDepth = 2 * 100 + 1;
+
     private static readonly JsonParser IgnoringUnknownFields =
-        new JsonParser(JsonParser.Settings.Default.WithIgnoreUnknownFields(true));
+        new JsonParser(JsonParser.Settings.Default.WithIgnoreUnknownFields(true).WithRecursionLimit(JsonDepth));
 
     /// <summary>Parses SQL text into the project's tree; an engine error throws.</summary>
     internal static PgSqlParser.ParseResult Parse(string sql) {
@@ -83,7 +89,7 @@ namespace PgQuery {
 
     /// <summary>Carries a tree of one edition over to the other as JSON, through <see cref="Bridge"/>.</summary>
     private static T Cross<T>(IMessage tree, bool toEngine) where T : IMessage, new() {
-      var json = JsonNode.Parse(JsonFormatter.Default.Format(tree));
+      var json = JsonNode.Parse(JsonFormatter.Default.Format(tree), documentOptions: new JsonDocumentOptions { MaxDepth = JsonDepth });
       Bridge(json, toEngine);
       return IgnoringUnknownFields.Parse<T>(json.ToJsonString());
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using PgQueryGeneric.Parser;
 using PgSqlParser;
 using Xunit;
@@ -67,6 +68,15 @@ namespace PgQueryGeneric.Tests
             var revoke = stmts[4].Stmt.GrantRoleStmt.Opt[0].DefElem;
             Assert.Equal("admin", revoke.Defname);
             Assert.False(revoke.Arg.Boolean.Boolval);
+        }
+
+        [Fact]
+        public void LongExpressionsParseAndDeparse()
+        {
+            // 40 terms nest some 80 messages deep: within protobuf's limit of 100, past JSON's default of 64.
+            var sql = "SELECT " + new string('(', 38) + "'x' || 'x'" + string.Concat(Enumerable.Repeat(") || 'x'", 38));
+
+            Assert.Equal(sql, formatter.Deparse(Parser.Parse(sql).Stmts[0]));
         }
 
         [Fact]
