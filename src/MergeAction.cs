@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
@@ -278,8 +277,8 @@ namespace PgSqlParser
                 }
                 Qual.MergeFrom(other.Qual);
             }
-            targetList_.Add((IEnumerable<Node>)other.targetList_);
-            updateColnos_.Add((IEnumerable<Node>)other.updateColnos_);
+            targetList_.Add(other.targetList_);
+            updateColnos_.Add(other.updateColnos_);
             _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
