@@ -262,7 +262,7 @@ namespace PgSqlParser
                 hash ^= Resultcollid.GetHashCode();
             }
 
-            if (Coerceformat != 0)
+            if (Coerceformat != CoercionForm.Undefined)
             {
                 hash ^= Coerceformat.GetHashCode();
             }
@@ -343,7 +343,7 @@ namespace PgSqlParser
                 output.WriteUInt32(Resultcollid);
             }
 
-            if (Coerceformat != 0)
+            if (Coerceformat != CoercionForm.Undefined)
             {
                 output.WriteRawTag(56);
                 output.WriteEnum((int)Coerceformat);
@@ -400,7 +400,7 @@ namespace PgSqlParser
                 size += 1 + CodedOutputStream.ComputeUInt32Size(Resultcollid);
             }
 
-            if (Coerceformat != 0)
+            if (Coerceformat != CoercionForm.Undefined)
             {
                 size += 1 + CodedOutputStream.ComputeEnumSize((int)Coerceformat);
             }
@@ -476,7 +476,7 @@ namespace PgSqlParser
                 Resultcollid = other.Resultcollid;
             }
 
-            if (other.Coerceformat != 0)
+            if (other.Coerceformat != CoercionForm.Undefined)
             {
                 Coerceformat = other.Coerceformat;
             }
@@ -752,7 +752,7 @@ namespace PgSqlParser
                 hash ^= Resulttype.GetHashCode();
             }
 
-            if (Convertformat != 0)
+            if (Convertformat != CoercionForm.Undefined)
             {
                 hash ^= Convertformat.GetHashCode();
             }
@@ -805,7 +805,7 @@ namespace PgSqlParser
                 output.WriteUInt32(Resulttype);
             }
 
-            if (Convertformat != 0)
+            if (Convertformat != CoercionForm.Undefined)
             {
                 output.WriteRawTag(32);
                 output.WriteEnum((int)Convertformat);
@@ -844,7 +844,7 @@ namespace PgSqlParser
                 size += 1 + CodedOutputStream.ComputeUInt32Size(Resulttype);
             }
 
-            if (Convertformat != 0)
+            if (Convertformat != CoercionForm.Undefined)
             {
                 size += 1 + CodedOutputStream.ComputeEnumSize((int)Convertformat);
             }
@@ -897,7 +897,7 @@ namespace PgSqlParser
                 Resulttype = other.Resulttype;
             }
 
-            if (other.Convertformat != 0)
+            if (other.Convertformat != CoercionForm.Undefined)
             {
                 Convertformat = other.Convertformat;
             }
