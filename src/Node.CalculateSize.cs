@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Concurrent;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
 using pb = global::Google.Protobuf;

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Linq;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
